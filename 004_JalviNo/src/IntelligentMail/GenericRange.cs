@@ -2,6 +2,7 @@ using System;
 using System.Data;
 
 namespace JalviNo.IntelligentMail {
+    using String = System.String;
     /// <summary>
     /// Base class for the range types. It holds one serial-number range for a mailing and copies it
     /// to and from a DataRow whose columns carry the same names.

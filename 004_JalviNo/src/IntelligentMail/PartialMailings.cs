@@ -4,6 +4,7 @@ using System.IO;
 using JalviNo.Data;
 
 namespace JalviNo.IntelligentMail {
+    using String = System.String;
     public class PartialMailings {
         #region Adjust Methods
 

@@ -3,6 +3,7 @@ using System.Data;
 
 namespace JalviNo.SharedLib
 {
+	using String = System.String;
 	/// <summary>
 	/// Base for read-only schema inspection on one connection. Subclasses define what null or empty
 	/// results mean.

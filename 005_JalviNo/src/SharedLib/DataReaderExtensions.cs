@@ -4,6 +4,7 @@ using System.Data;
 
 namespace JalviNo.SharedLib
 {
+	using String = System.String;
 	/// <summary>
 	/// Typed reads that return the caller's default instead of throwing on DBNull. Get* methods
 	/// cast straight to the type and throw InvalidCastException when the provider type differs; To*

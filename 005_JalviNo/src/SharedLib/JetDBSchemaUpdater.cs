@@ -10,6 +10,7 @@ using System.Xml.Schema;
 
 namespace JalviNo.SharedLib
 {
+	using String = System.String;
 	/// <summary>
 	/// A utility class to add, delete, and modify tables, queries, 
 	/// fields, and indexs to Microsoft Access databases.

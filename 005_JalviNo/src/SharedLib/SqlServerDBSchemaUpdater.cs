@@ -6,6 +6,7 @@ using System.Data;
 
 namespace JalviNo.SharedLib
 {
+    using String = System.String;
     /// <summary>
     /// This class is used to modify a Microsoft SQL Server database schema.
     /// </summary>

@@ -9,6 +9,7 @@ using Object = System.Object;
 
 namespace JalviNo.SharedLib
 {
+	using String = System.String;
 	/// <summary>
 	/// Reads a delimited text file into a DataTable whose columns are all strings. Set the public
 	/// fields before calling ReadData; the constructor gives a comma delimiter, no qualifier, no
