@@ -761,7 +761,7 @@ namespace OBLEREN
         /// <summary>
         /// Any environment not listed here falls back to the TEM URL.
         /// </summary>
-        private string GetServiceURL(Common.eDocs.Enums.RuntimeEnvironment runEnvironment)
+        internal static string GetServiceURL(Common.eDocs.Enums.RuntimeEnvironment runEnvironment)
         {
             switch (runEnvironment)
             {
@@ -784,7 +784,7 @@ namespace OBLEREN
         /// Holds the built requests. Each Serialized property returns the XML text of its request,
         /// and an unset request returns an empty string, which is stored as empty task content.
         /// </summary>
-        private class RequestGroup
+        internal class RequestGroup
         {
             public OpenMailingGroupRequest_262 OpenMailingGroup { get; set; }
 
@@ -828,7 +828,7 @@ namespace OBLEREN
                 get { return SerializeRequest(this.PostageStatementCreate); }
             }
 
-            private string SerializeRequest(object Request)
+            internal static string SerializeRequest(object Request)
             {
                 if (Request == null)
                     return string.Empty;
