@@ -1,6 +1,4 @@
 namespace USPSMailing {
-    using System.Xml.Serialization;
-    
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "4.8.3928.0")]

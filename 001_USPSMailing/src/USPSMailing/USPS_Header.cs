@@ -1853,6 +1853,9 @@ namespace USPSMailing {
 
         /// <remarks/>
         Z,
+
+        /// <remarks/>
+        HDL,
     }
 
     [System.SerializableAttribute()]
