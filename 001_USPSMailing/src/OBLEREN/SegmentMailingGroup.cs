@@ -714,7 +714,7 @@ namespace OBLEREN
                     returnMsg.Add("The \"Entry Locale Key\" is missing under Mailer Info in FendaVia.");
 
                 //Check Payment Type
-                if (ParentBatch.PermitInformation.PermitType != permitTypeType.No
+                if (ParentBatch.PermitInformation.PermitType != permitTypeType.PI
                     && ParentBatch.PermitInformation.PermitType != permitTypeType.MT)
                     returnMsg.Add("Only \"Permit Imprint\" or \"Meter\" is allowed.  \"Precancelled Stamps\" payment type is not currently supported by FendaVia eDocs.");
 
