@@ -405,12 +405,12 @@ namespace JalviNo.Data
 				{
 					// Each COM object is released in the finally block so that the database file
 					// is not held open after this method returns, whether or not it failed.
-					Marshal.ReleaseComObject (StartColumn);
+					if (Marshal.IsComObject (StartColumn)) Marshal.ReleaseComObject (StartColumn);
 					StartColumn = null;
 				}
 				if (catalog != null)
 				{
-					Marshal.ReleaseComObject (catalog);
+					if (Marshal.IsComObject (catalog)) Marshal.ReleaseComObject (catalog);
 					catalog = null;
 				}
 				if (connection != null)
@@ -422,7 +422,7 @@ namespace JalviNo.Data
 					{
 						connection.Close ();
 					}
-					Marshal.ReleaseComObject (connection);
+					if (Marshal.IsComObject (connection)) Marshal.ReleaseComObject (connection);
 					connection = null;
 				}
 			}
