@@ -81,15 +81,15 @@ namespace System.Data.OleDb
 			string source = DataSource;
 			string file = FindFile(source);
 			if (source == "" || !File.Exists(file)) throw new OleDbException("Could not find file '" + source + "'.", OleDbException.FileNotFound, null);
-			SqliteConnectionStringBuilder builder = new SqliteConnectionStringBuilder();
-			builder.DataSource = file;
-			builder.FailIfMissing = true;
+			DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
+			builder["Data Source"] = file;
+			builder["FailIfMissing"] = "True";
+			// Write-ahead logging: readers and a writer on other connections do not block each other, as in Jet.
+			builder["Journal Mode"] = "WAL";
 			SqliteConnection inner = new SqliteConnection(builder.ConnectionString);
 			try
 			{
 				inner.Open();
-				// Readers and a writer on other connections do not block each other, as in Jet.
-				using (SqliteCommand cmd = new SqliteCommand("PRAGMA journal_mode = WAL", inner)) cmd.ExecuteNonQuery();
 			}
 			catch (SqliteException e)
 			{

@@ -1,4 +1,5 @@
 using System;
+using System.Data;
 using System.IO;
 using Mono.Data.Sqlite;
 
@@ -25,10 +26,22 @@ namespace ObleRen.Tests
 			return path;
 		}
 
+		/// <summary>
+		/// An open connection of the kind the program's Jet code takes (the type of
+		/// JetDBSchemaUpdater.jetDbConnection), on the database at path.
+		/// </summary>
+		public static IDbConnection Open(string path)
+		{
+			Type type = typeof(JalviNo.SharedLib.JetDBSchemaUpdater).GetProperty("jetDbConnection").PropertyType;
+			IDbConnection cn = (IDbConnection)Activator.CreateInstance(type, "Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + path);
+			cn.Open();
+			return cn;
+		}
+
 		/// <summary>Runs SQLite SQL on the file; values bind to @p0, @p1, ...</summary>
 		public static void Execute(string path, string sql, params object[] values)
 		{
-			using (SqliteConnection cn = new SqliteConnection("Data Source=" + path))
+			using (SqliteConnection cn = new SqliteConnection("Data Source=" + path + ";Journal Mode=Default"))
 			using (SqliteCommand cmd = new SqliteCommand(sql, cn))
 			{
 				cn.Open();
