@@ -247,6 +247,7 @@ namespace System.Data.OleDb
 		/// </summary>
 		static void MarkDates(List<Tok> t, int first, JetStatement st, SqliteConnection cn)
 		{
+			if (!t.Exists(tok => tok.Kind == Kind.Str || tok.Kind == Kind.Param)) return;
 			HashSet<string> tables = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
 			for (int i = 0; i < t.Count; i++)
 			{
