@@ -130,7 +130,7 @@ namespace System.Data.OleDb
 					hasPkIndex |= origin == "pk";
 					string name = stored;
 					if (origin == "pk") name = JetSql.ConstraintName(cn, table[0], "PRIMARY") ?? "PrimaryKey";
-					else if (stored.StartsWith(table[0] + "$", StringComparison.OrdinalIgnoreCase)) name = stored.Substring(table[0].Length + 1);
+					else name = JetSql.IndexJetName(stored);
 					int nulls = primary || sql.Contains(JetSql.DisallowNullMark) ? 1 : sql.Contains(JetSql.IgnoreNullMark) ? 2 : 0;
 					if (!Match(restrictions, 2, name)) continue;
 					using (SqliteCommand cmd = new SqliteCommand("SELECT seqno, name FROM pragma_index_info(@index) ORDER BY seqno", cn))

@@ -54,6 +54,13 @@ namespace System.Data.OleDb
 		/// </summary>
 		internal static string IndexStoreName(string table, string index) { return table + "$" + index; }
 
+		/// <summary>The Jet name of a stored index (also after its table was renamed).</summary>
+		internal static string IndexJetName(string stored)
+		{
+			int mark = stored.IndexOf('$');
+			return mark < 0 ? stored : stored.Substring(mark + 1);
+		}
+
 		static List<Tok> Tokenize(string sql)
 		{
 			List<Tok> list = new List<Tok>();
@@ -388,11 +395,13 @@ namespace System.Data.OleDb
 		{
 			int name = Next(t, index), on = Next(t, name), table = Next(t, on);
 			if (!WordAt(t, on, "ON") || table < 0) return;
-			string stored = IndexStoreName(t[table].Ident, t[name].Ident);
-			using (SqliteCommand cmd = new SqliteCommand("SELECT COUNT(*) FROM sqlite_master WHERE type = 'index' AND name = @name COLLATE NOCASE", cn))
+			string jetName = t[name].Ident;
+			using (SqliteCommand cmd = new SqliteCommand("SELECT name FROM sqlite_master WHERE type = 'index' AND tbl_name = @table COLLATE NOCASE", cn))
 			{
-				cmd.Parameters.Add(new SqliteParameter("@name", stored));
-				if (Convert.ToInt64(cmd.ExecuteScalar()) > 0) t[name].Text = Bracket(stored);
+				cmd.Parameters.Add(new SqliteParameter("@table", t[table].Ident));
+				using (SqliteDataReader r = cmd.ExecuteReader())
+					while (r.Read())
+						if (string.Equals(IndexJetName(r.GetString(0)), jetName, StringComparison.OrdinalIgnoreCase)) t[name].Text = Bracket(r.GetString(0));
 			}
 			for (int i = name + 1; i < t.Count; i++) if (!t[i].IsSym(";")) t[i].Text = "";
 		}
