@@ -28,7 +28,7 @@ namespace System.Data.OleDb
 		{
 			internal Kind Kind;
 			internal string Text;
-			internal string Value;   // a string literal's text; a parameter's number
+			internal string Value;   // a string literal's text
 			internal int Param = -1;
 
 			internal Tok(Kind kind, string text) { Kind = kind; Text = text; }

@@ -54,7 +54,7 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
-		/// Jet DDL through 005 JetDBSchemaUpdater as 001 CheckTableKeys and UpdateTables use it: a
+		/// Jet DDL through 005 JetDBSchemaUpdater, as 001 CheckTableKeys uses it: a
 		/// primary index (one to a table), a column added with a default (Null in the rows already
 		/// there), DROP INDEX ... ON, and SELECT ... INTO keeping the column types.
 		/// </summary>
