@@ -65,6 +65,23 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
+		/// The remaining-count check warns once more than 90 % of the given ranges is used.
+		/// </summary>
+		[Fact]
+		public void RemainingCount_WarnsWhenUnderTenPercentIsLeft()
+		{
+			Mailing m = NewMailing("123456");
+			m.GetIMBSerialNumberRanges(150, null);
+
+			MailPieceRanges given = new MailPieceRanges();
+			given.Add(new MailPieceRange { USPSMailerID = "123456", StartSerialNumber = 1, EndSerialNumber = 160 });
+			Assert.StartsWith("You have less than 10%", m.CheckRemainingIMBSeqNoCount(given));
+			given = new MailPieceRanges();
+			given.Add(new MailPieceRange { USPSMailerID = "123456", StartSerialNumber = 1, EndSerialNumber = 200 });
+			Assert.Equal("", m.CheckRemainingIMBSeqNoCount(given));
+		}
+
+		/// <summary>
 		/// Each USPS Mailer ID has its own numbers; a 9-digit one has 999999 of them.
 		/// </summary>
 		[Fact]
