@@ -1,13 +1,12 @@
 using System;
 using System.Data.OleDb;
 using USPSMailing;
-using JalviNo.SharedLib.OBLEREN;
+using JalviNo.SharedLib;
 using OBLEREN.Common.FendaVia;
-using JalviNo.SharedLib.OBLEREN.Classes;
 using OBLEREN.Common.eDocs.Classes;
 using OBLEREN.Data;
-using OBLEREN.Presort.MailingBatches;
 using Jalvino.SPS.Updates;
+using Enums = OBLEREN.Common.FendaVia.Enums;
 
 namespace OBLEREN
 {

@@ -92,6 +92,17 @@ namespace OBLEREN
             UpdateBillingCancel
         }
 
+        /// <summary>
+        /// The task message types that eDocsTasks is searched by, with the values stored in its
+        /// MessageType column (TaskMessageType's). MessageNull stands for no message.
+        /// </summary>
+        public enum MessageType : int
+        {
+            MessageNull = -1,
+            StatementAccept = TaskMessageType.PostageStatementCreate,
+            StatementCancel = TaskMessageType.PostageStatementCancel
+        }
+
         public enum TaskSaveResult : int
         {
             Error,

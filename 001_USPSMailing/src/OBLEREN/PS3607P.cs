@@ -7,6 +7,7 @@ using System.Drawing.Printing;
 using OBLEREN.Data;
 using OBLEREN.Common;
 using OBLEREN.Common.FendaVia;
+using Enums = OBLEREN.Common.FendaVia.Enums;
 
 namespace OBLEREN
 {

@@ -541,7 +541,7 @@ namespace OBLEREN
                 //
                 // POSTAGESTATEMENTCREATEREQUEST.PERMITHOLDERDATA.CREATEPOSTAGESTATEMENT
                 //
-                Segment pmSeg;
+                SegmentData pmSeg;
                 try
                 {
                     pmSeg = _MailingGroup.PMSegment;

@@ -11,11 +11,8 @@ using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
 using OBLEREN.Common.eDocs.Enums;
-using OBLEREN.Common.eDocs.Extensions;
 using OBLEREN.Data;
-using OBLEREN.Library;
-using AMPresort.Core.DataStorage.BatchData;
-using SharedLib;
+using JalviNo.SharedLib;
 using USPSMailing;
 
 namespace OBLEREN

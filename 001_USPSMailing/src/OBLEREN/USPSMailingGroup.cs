@@ -8,6 +8,7 @@ using System.Web.Services.Protocols;
 using System.Xml;
 using System.Xml.Serialization;
 using USPSMailing;
+using Enums = OBLEREN.Common.eDocs.Enums;
 
 namespace OBLEREN
 {

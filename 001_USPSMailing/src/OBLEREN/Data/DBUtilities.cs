@@ -1444,7 +1444,7 @@ namespace OBLEREN.Data
         {
             int retValue = (int)OBLEREN.Common.eDocs.Enums.MessageType.MessageNull;
 
-            int completed = (int)OBLEREN.Common.eDocs.Enums.TaskStatus.Completed;
+            int completed = (int)OBLEREN.Common.eDocs.Enums.TaskStatus.Accepted;
             // TaskStatus is written into the SQL as its enum integer. The newest completed task by
             // DateCompleted is taken first. If two tasks share a DateCompleted, Jet's TOP 1 may
             // return both.
