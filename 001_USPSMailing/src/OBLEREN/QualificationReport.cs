@@ -485,9 +485,139 @@ namespace OBLEREN
             }
         }
 
+        /// <summary>
+        /// One MPSRBlock per container that holds pieces, naming the container and the serial
+        /// ranges of its pieces' IMbs; pallets hold no pieces of their own and are left out.
+        /// </summary>
         public MailPieceCreateRequest_262 GetMailPieceCreateRequest(ContainerInfoData[] Containers)
         {
-            throw new NotImplementedException();
+            try
+            {
+                MailPieceCreateRequest_262 MPCRequest = new MailPieceCreateRequest_262();
+                MPCRequest.AuthenticationInfo = _MailingGroup.PostalOneLogin;
+                MPCRequest.MailPieceCreateRequest = new MailPieceCreateRequest();
+
+                MailPieceCreateRequest Req = MPCRequest.MailPieceCreateRequest;
+                Req.SubmittingParty = _MailingGroup.ParentBatch.SubmittingParty;
+                Req.SubmittingSoftware = _MailingGroup.SubmittingSoftware;
+                Req.SubmitterTrackingID = _MailingGroup.GetSubmitterTrackingID(this);
+
+                List<MPSRBlockType> Blocks = new List<MPSRBlockType>();
+                foreach (ContainerInfoData Container in Containers)
+                {
+                    PSRBlockType[] SerialRanges = GetPieceSerialRanges(Container.ContainerID);
+                    if (SerialRanges.Length == 0)
+                    {
+                        continue;
+                    }
+                    MPSRBlockType Block = new MPSRBlockType();
+                    Block.ContainerID = new string[] { Container.ContainerID };
+                    Block.PSRBlock = SerialRanges;
+                    Blocks.Add(Block);
+                }
+                mailPieceBlockGroupType BlockGroup = new mailPieceBlockGroupType();
+                BlockGroup.MPSRBlock = Blocks.ToArray();
+
+                // The choice arrays must stay the same length, with names and items at matching
+                // positions. Placeholder mailing group ID; PrepareMessage replaces it with the
+                // stored ID before the request is sent.
+                Req.ItemsElementName = new ItemsChoiceType11[3];
+                Req.Items = new object[3];
+                Req.ItemsElementName[0] = ItemsChoiceType11.CustomerGroupID;
+                Req.Items[0] = _MailingGroup.ParentBatch.CustomerGroupID;
+                Req.ItemsElementName[1] = ItemsChoiceType11.MailingGroupID;
+                Req.Items[1] = "0";
+                Req.ItemsElementName[2] = ItemsChoiceType11.MailPieceBlockGroup;
+                Req.Items[2] = BlockGroup;
+
+                return MPCRequest;
+            }
+            catch (Exception Ex)
+            {
+                throw new Exception("Error getting MailPieceCreate request." +
+                    Environment.NewLine + Ex.Message, Ex);
+            }
+        }
+
+        /// <summary>
+        /// The container's pieces, by IMb serial number, cut into ranges of consecutive serials
+        /// that share the rest of the IMb tracking code and the service level. Example: serials
+        /// 101, 102, 103 and 107 give the ranges 101-103 and 107-107.
+        /// </summary>
+        private PSRBlockType[] GetPieceSerialRanges(string ContainerID)
+        {
+            List<IMB> Barcodes = new List<IMB>();
+            Dictionary<IMB, serviceLevelIndicatorType> ServiceLevels = new Dictionary<IMB, serviceLevelIndicatorType>();
+            foreach (PieceRow Piece in _Pieces)
+            {
+                if (Piece.TrayNo.ToString().PadLeft(4, '0') != ContainerID)
+                {
+                    continue;
+                }
+                IMB Barcode = new IMB();
+                Barcode.Payload = Piece.IMB;
+                Barcodes.Add(Barcode);
+                ServiceLevels.Add(Barcode, UspsConversions.ConvertRateLevelToSL(
+                    UspsConversions.ConvertContainerRateLevel(Piece.RateCat.Substring(4, 2))));
+            }
+            Barcodes.Sort(delegate(IMB x, IMB y) { return string.CompareOrdinal(x.TrackingCode, y.TrackingCode); });
+
+            List<PSRBlockType> Blocks = new List<PSRBlockType>();
+            MailPieceRange Range = null;
+            IMB First = null;
+            IMB Last = null;
+            foreach (IMB Barcode in Barcodes)
+            {
+                if (Range != null &&
+                    Barcode.SerialNbrAsInt == Range.EndSerialNumber + 1 &&
+                    Barcode.MailerID == Range.USPSMailerID &&
+                    Barcode.BarcodeID == First.BarcodeID &&
+                    Barcode.ServiceID == First.ServiceID &&
+                    ServiceLevels[Barcode] == ServiceLevels[First])
+                {
+                    Range.EndSerialNumber = Barcode.SerialNbrAsInt;
+                    Last = Barcode;
+                    continue;
+                }
+                if (Range != null)
+                {
+                    Blocks.Add(NewPSRBlock(First, Last, ServiceLevels[First]));
+                }
+                Range = (MailPieceRange)RangeFactory.CreateRange(RangeType.MailPiece);
+                Range.USPSMailerID = Barcode.MailerID;
+                Range.StartSerialNumber = Barcode.SerialNbrAsInt;
+                Range.EndSerialNumber = Barcode.SerialNbrAsInt;
+                First = Barcode;
+                Last = Barcode;
+            }
+            if (Range != null)
+            {
+                Blocks.Add(NewPSRBlock(First, Last, ServiceLevels[First]));
+            }
+
+            return Blocks.ToArray();
+        }
+
+        /// <summary>
+        /// A serial range from its lowest and highest IMb; the service type ID doubles as the
+        /// range's service type code.
+        /// </summary>
+        private PSRBlockType NewPSRBlock(IMB Lowest, IMB Highest, serviceLevelIndicatorType ServiceLevel)
+        {
+            PSRBlockType Block = new PSRBlockType();
+            Block.IMBLS = new PSRBlockTypeIMBLS();
+            Block.IMBLS.BarcodeID = Lowest.BarcodeID;
+            Block.IMBLS.ServiceTypeID = Lowest.ServiceID;
+            Block.IMBLS.MailerID = Lowest.MailerID;
+            Block.IMBLS.SerialNumber = Lowest.SerialNbr;
+            Block.IMBUS = new PSRBlockTypeIMBUS();
+            Block.IMBUS.BarcodeID = Highest.BarcodeID;
+            Block.IMBUS.ServiceTypeID = Highest.ServiceID;
+            Block.IMBUS.MailerID = Highest.MailerID;
+            Block.IMBUS.SerialNumber = Highest.SerialNbr;
+            Block.Item = Lowest.ServiceID;
+            Block.SLI = ServiceLevel;
+            return Block;
         }
 
         /// <summary>
@@ -714,7 +844,13 @@ namespace OBLEREN
             else if (Request is MailPieceCreateRequest_262)
             {
                 MailPieceCreateRequest_262 Req = (MailPieceCreateRequest_262)Request;
-                Req.MailPieceCreateRequest.MailingGroupID = MailingGroupId;
+                for (int i = 0; i < Req.MailPieceCreateRequest.ItemsElementName.Length; i++)
+                {
+                    if (Req.MailPieceCreateRequest.ItemsElementName[i] == ItemsChoiceType11.MailingGroupID)
+                    {
+                        Req.MailPieceCreateRequest.Items[i] = MailingGroupId;
+                    }
+                }
                 AuthenticationInfo = Req.AuthenticationInfo;
             }
 
