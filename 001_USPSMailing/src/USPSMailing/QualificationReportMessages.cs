@@ -44,7 +44,6 @@ namespace USPSMailing {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://delivery-tech.org/Specs/mailxml26.2/mailxml_defs")]
         public MailxmlStatusType Status {
             get {
                 return this.statusField;
@@ -117,7 +116,6 @@ namespace USPSMailing {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://delivery-tech.org/Specs/mailxml26.2/mailxml_defs")]
         public MailxmlStatusType Status {
             get {
                 return this.statusField;
@@ -190,7 +188,6 @@ namespace USPSMailing {
         }
         
         /// <remarks/>
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://delivery-tech.org/Specs/mailxml26.2/mailxml_defs")]
         public MailxmlStatusType Status {
             get {
                 return this.statusField;
