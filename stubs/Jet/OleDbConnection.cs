@@ -12,6 +12,9 @@ namespace System.Data.OleDb
 		string _connectionString = "";
 		SqliteConnection _inner;
 		OleDbTransaction _transaction;
+		// Readers still open on the connection: Close closes them first, as Jet's does (SQLite keeps
+		// the file locked while a statement of a closed connection is unfinished).
+		readonly System.Collections.Generic.List<OleDbDataReader> _readers = new System.Collections.Generic.List<OleDbDataReader>();
 
 		static OleDbConnection()
 		{
@@ -57,6 +60,10 @@ namespace System.Data.OleDb
 		internal SqliteConnection Inner { get { return _inner; } }
 
 		internal OleDbTransaction Transaction { get { return _transaction; } }
+
+		internal void ReaderOpened(OleDbDataReader reader) { _readers.Add(reader); }
+
+		internal void ReaderClosed(OleDbDataReader reader) { _readers.Remove(reader); }
 
 		/// <summary>
 		/// The database file, with the program's backslashes made slashes and each part of the path
@@ -104,6 +111,7 @@ namespace System.Data.OleDb
 		public override void Close()
 		{
 			if (_inner == null) return;
+			foreach (OleDbDataReader reader in _readers.ToArray()) reader.Close();
 			if (_transaction != null) _transaction.Rollback();
 			_inner.Dispose();
 			_inner = null;

@@ -20,6 +20,7 @@ namespace System.Data.OleDb
 			_reader = reader;
 			_connection = connection;
 			_behavior = behavior;
+			_connection.ReaderOpened(this);
 			LoadFields();
 		}
 
@@ -145,6 +146,7 @@ namespace System.Data.OleDb
 		public override void Close()
 		{
 			_reader.Close();
+			_connection.ReaderClosed(this);
 			if ((_behavior & CommandBehavior.CloseConnection) != 0) _connection.Close();
 		}
 
