@@ -378,8 +378,8 @@ namespace OBLEREN
                     Tray.TraySize = Data["TraySize"].ToString();
                     Tray.TrayLevel = Data["TrayLevel"].ToString();
                     Tray.DestinationZip = Data["FirstOfZip"].ToString().Trim();
-                    Tray.Weight = Data["SumOfWeight"] == DBNull.Value ? 0 : Convert.ToDouble(Data["SumOfWeight"]);
-                    Tray.InPallet = Data["InPallet"] != DBNull.Value && Convert.ToBoolean(Data["InPallet"]);
+                    Tray.Weight = Convert.ToDouble(Data["SumOfWeight"]);
+                    Tray.InPallet = Convert.ToBoolean(Data["InPallet"]);
                     Tray.PalletID = Data["PalletID"].ToString();
                     _Trays.Add(Tray);
                     if (Tray.InPallet)
