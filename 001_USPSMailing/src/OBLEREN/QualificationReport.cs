@@ -435,6 +435,8 @@ namespace OBLEREN
                 // Like the postage statement, the mailing group ID is only known once the open
                 // mailing group task is accepted; PrepareMessage fills it in before sending.
                 Req.MailingGroupID = _MailingGroup.USPSMailingID;
+                // One segment of one class of mail; the attribute is always sent.
+                Req.MixedMailFlag = yesNo.No;
 
                 qualificationReportSummaryDataType Summary = Req.QualificationReportSummary = new qualificationReportSummaryDataType();
                 Summary.CustomerQualificationReportID = GetCustomerQualificationReportID();
@@ -469,6 +471,7 @@ namespace OBLEREN
                 Req.SubmitterTrackingID = _MailingGroup.GetSubmitterTrackingID(this);
                 Req.CustomerGroupID = _MailingGroup.ParentBatch.CustomerGroupID;
                 Req.MailingGroupID = _MailingGroup.USPSMailingID;
+                Req.MixedMailFlag = yesNo.No;
 
                 qualificationReportDetailDataType Detail = Req.QualificationReport = new qualificationReportDetailDataType();
                 // The same ID as the summary, which ties the two reports together.
@@ -682,6 +685,8 @@ namespace OBLEREN
             Container.EntryPointFacilityType = entryFacilityType.O;
             Container.EntryPointZip = _MailingGroup.ParentBatch.POofMailingZip;
             Container.EntryLocaleKey = _MailingGroup.ParentBatch.LocaleKey;
+            // The mailer takes the containers to the entry post office.
+            Container.USPSPickup = yesNo.No;
             Container.PostageStatementMailingDate = _MailingGroup.PMSegment.MailingDate;
             Container.PostageStatementMailingDateSpecified = true;
             if (!string.IsNullOrEmpty(_MailingGroup.ParentBatch.CSAID))
