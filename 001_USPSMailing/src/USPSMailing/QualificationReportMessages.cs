@@ -1,7 +1,10 @@
 namespace USPSMailing {
     
     // The members of the qualification report and mail piece messages that OBLEREN.QualificationReport
-    // builds and reads, added to the partial types declared with the other messages.
+    // builds and reads, added to the partial types declared with the other messages. No schema of
+    // these Mail.XML types is at hand: the accept/reject shapes follow the other accepts here, the
+    // mail piece block group holds the MPSRBlocks (MPSRBlockType, PSRBlockType), and the IMb lower and
+    // upper serials carry the IMb tracking code's parts, named after them.
     
     /// <remarks/>
     public partial class QualificationReportSummaryCreateResponse {
