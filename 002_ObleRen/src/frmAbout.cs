@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Reflection;
-using OBLEREN.Settings;
+using static OBLEREN.Settings;
 
 namespace ObleRen
 {

@@ -6,7 +6,7 @@ using System.Net;
 using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using OBLEREN.Settings;
+using static OBLEREN.Settings;
 
 namespace ObleRen
 {

@@ -7,7 +7,7 @@ using System.Security.Cryptography;
 using System.Windows.Forms;
 
 using OBLEREN;
-using OBLEREN.Settings;
+using static OBLEREN.Settings;
 
 namespace ObleRen
 {

@@ -4,7 +4,7 @@ using System.IO;
 using System.Net;
 using System.Windows.Forms;
 using OBLEREN;
-using OBLEREN.Common.eDocs;
+using Enums = OBLEREN.Common.eDocs.Enums;
 
 namespace ObleRen
 {
@@ -183,15 +183,15 @@ namespace ObleRen
                 // the stored environment already is one of them, so they can't be picked from
                 // Production or Testing.
                 this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("Production", Enums.RuntimeEnvironment.Production));
-                this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("Testing (TEM)", Enums.RuntimeEnvironment.Testing));
+                this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("Testing (TEM)", Enums.RuntimeEnvironment.TEM));
 
-                if (this._settings.Local.RuntimeEnvironment == Enums.RuntimeEnvironment.PreProduction
-                    || this._settings.Local.RuntimeEnvironment == Enums.RuntimeEnvironment.Certification
-                    || this._settings.Local.RuntimeEnvironment == Enums.RuntimeEnvironment.Fake)
+                if (this._settings.Local.RuntimeEnvironment == Enums.RuntimeEnvironment.PREPROD
+                    || this._settings.Local.RuntimeEnvironment == Enums.RuntimeEnvironment.CAT
+                    || this._settings.Local.RuntimeEnvironment == Enums.RuntimeEnvironment.FAKE)
                 {
-                    this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("PREPROD", Enums.RuntimeEnvironment.PreProduction));
-                    this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("CAT", Enums.RuntimeEnvironment.Certification));
-                    this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("FAKE", Enums.RuntimeEnvironment.Fake));
+                    this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("PREPROD", Enums.RuntimeEnvironment.PREPROD));
+                    this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("CAT", Enums.RuntimeEnvironment.CAT));
+                    this.AdvSettingsForm.cboRuntimeEnvironment.Items.Add(new RuntimeComboItem("FAKE", Enums.RuntimeEnvironment.FAKE));
                 }
 
                 // Selects the entry whose Value matches the stored environment. If none matches,
@@ -205,7 +205,7 @@ namespace ObleRen
                     }
                 }
 
-                // Any mode other than Disabled or Custom, including Default, shows "use default".
+                // Any mode other than Disabled or UseCustom, including UseDefault, shows "use default".
                 // Case order in a C# switch does not affect matching.
                 switch (this._settings.Local.Proxy.Mode)
                 {
@@ -215,7 +215,7 @@ namespace ObleRen
                     default:
                         this.ProxySettingsForm.rbProxyUseDefault.Checked = true;
                         break;
-                    case Settings.ProxyInfo.ProxyMode.Custom:
+                    case Settings.ProxyInfo.ProxyMode.UseCustom:
                         this.ProxySettingsForm.rbProxyUseCustom.Checked = true;
 
                         this.ProxySettingsForm.txtAddress.Text = this._settings.Local.Proxy.Address;
@@ -292,11 +292,11 @@ namespace ObleRen
                     }
                     else if (this.ProxySettingsForm.rbProxyUseDefault.Checked)
                     {
-                        this._settings.Local.Proxy.Mode = Settings.ProxyInfo.ProxyMode.Default;
+                        this._settings.Local.Proxy.Mode = Settings.ProxyInfo.ProxyMode.UseDefault;
                     }
                     else if (this.ProxySettingsForm.rbProxyUseCustom.Checked)
                     {
-                        this._settings.Local.Proxy.Mode = Settings.ProxyInfo.ProxyMode.Custom;
+                        this._settings.Local.Proxy.Mode = Settings.ProxyInfo.ProxyMode.UseCustom;
                     }
 
                     // Address, port, credentials flag and username are written whatever mode is

@@ -32,17 +32,17 @@ namespace ObleRen
                 // Lets the label repaint with the version before the maintenance work starts.
                 Application.DoEvents();
 
-                OBLEREN.Log.LogInformation(lblVersion.Text, "frmSplash_Shown");
+                Log.LogInformation(lblVersion.Text, "frmSplash_Shown");
 
                 // Taken just before the worker starts so the completion handler can subtract
                 // maintenance time from the splash duration.
                 _maintenanceStartedTime = DateTime.Now;
-                OBLEREN.Log.LogVerbose("Maintenance started", "frmSplash_Shown");
+                Log.LogVerbose("Maintenance started", "frmSplash_Shown");
                 bgwMaintenance.RunWorkerAsync();
             }
             catch (Exception frmSplashEx)
             {
-                OBLEREN.Log.LogError(frmSplashEx.Message, "frmSplashScreen_Shown");
+                Log.LogError(frmSplashEx.Message, "frmSplashScreen_Shown");
                 MessageBox.Show(frmSplashEx.Message, "FendaVia eDocs",
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // A failure here reports Abort, and neither the worker nor the timer is started.

@@ -7,6 +7,7 @@ using System.Drawing.Drawing2D;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
+using TaskStatus = OBLEREN.Common.eDocs.Enums.TaskStatus;
 
 namespace ObleRen.Controls
 {
@@ -83,20 +84,20 @@ namespace ObleRen.Controls
 
             switch (Task.TaskStatus)
             {
-                case TaskStatus.OpenPending:
+                case TaskStatus.Unsent:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.mail;
                     lblTaskStatus.Text = "Pending";
                     // Pending is the only state drawn with grey text.
                     SetColorsActive(false);
                     SetBorderColor(clrBorderPending);
                     break;
-                case TaskStatus.OpenInProgress:
-                case TaskStatus.OpenUnknown:
+                case TaskStatus.Sending:
+                case TaskStatus.SendingRetry:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.loading1;
                     lblTaskStatus.Text = "Sending";
                     SetBorderColor(clrBorderActive);
                     break;
-                case TaskStatus.AcceptedServerBusy:
+                case TaskStatus.ComeBackLater:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.attention;
                     lblTaskStatus.Text = "USPS Busy";
                     lblNotes.Text = "The USPS was too busy to process this request.";
@@ -105,7 +106,7 @@ namespace ObleRen.Controls
                     SetBorderColor(clrBorderPaused);
                     StartRetryTimer();
                     break;
-                case TaskStatus.CompletedError:
+                case TaskStatus.Error:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.redx;
                     lblTaskStatus.Text = "Error";
                     // ErrorDescription must not be null for error statuses.
@@ -127,7 +128,7 @@ namespace ObleRen.Controls
                     pnlMessageAvailable.Visible = true;
                     SetBorderColor(clrBorderError);
                     break;
-                case TaskStatus.ClosedError:
+                case TaskStatus.ComeBackLaterError:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.redx;
                     lblTaskStatus.Text = "Error";
                     if (Task.ErrorDescription.Contains("Unable to connect to the remote server"))
@@ -145,14 +146,14 @@ namespace ObleRen.Controls
                     // number of attempts.
                     _retrying = false;
                     break;
-                case TaskStatus.CompletedAccepted:
+                case TaskStatus.Accepted:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.check;
                     lblTaskStatus.Text = "Accepted";
                     lblNotes.Text = "Task completed " + Task.DateCompleted + ".";
                     SetBorderColor(clrBorderSuccess);
                     _retrying = false;
                     break;
-                case TaskStatus.CompletedRejected:
+                case TaskStatus.Rejected:
                     pbTaskStatus.Image = ObleRen.Properties.Resources.thumbsdown;
                     lblTaskStatus.Text = "Rejected";
                     lblNotes.Text = "The item was rejected by the USPS.";
@@ -184,7 +185,7 @@ namespace ObleRen.Controls
         {
             // Only error statuses whose description mentions the connection failure count here.
             // Any other status returns false and leaves the counter alone.
-            if (Task.TaskStatus == TaskStatus.ClosedError || Task.TaskStatus == TaskStatus.CompletedError)
+            if (Task.TaskStatus == TaskStatus.ComeBackLaterError || Task.TaskStatus == TaskStatus.Error)
             {
                 if (Task.ErrorDescription.Contains("Unable to connect to the remote server"))
                 {

@@ -44,10 +44,10 @@ namespace ObleRen.Controls
 
         public Task GetLastTaskforSegement(string JalvinoMailingID, int SegementID)
         {
-            // Billing and BillingCSI tasks are excluded, so the result is the latest processing
+            // UpdateBilling and UpdateBillingCancel tasks are excluded, so the result is the latest processing
             // task for the segment, or null when there is none.
             return TaskTag().FindLast(x => x.JalviNoMailingID == JalvinoMailingID && x.SegmentID == SegementID && (
-                                           x.MessageType != OBLEREN.Common.eDocs.Enums.TaskMessageType.Billing && x.MessageType != OBLEREN.Common.eDocs.Enums.TaskMessageType.BillingCSI));
+                                           x.MessageType != OBLEREN.Common.eDocs.Enums.TaskMessageType.UpdateBilling && x.MessageType != OBLEREN.Common.eDocs.Enums.TaskMessageType.UpdateBillingCancel));
         }
 
         /// <summary>
@@ -115,17 +115,17 @@ namespace ObleRen.Controls
         }
         public bool CancelTasks()
         {
-            // True as soon as any task is a Cancel with Completed status, no matter which mailing
+            // True as soon as any task is a PostageStatementCancel with Accepted status, no matter which mailing
             // or segment it belongs to.
-            return TaskTag().Exists(y => y.MessageType == OBLEREN.Common.eDocs.Enums.TaskMessageType.Cancel && y.TaskStatus == OBLEREN.Common.eDocs.Enums.TaskStatus.Completed);
+            return TaskTag().Exists(y => y.MessageType == OBLEREN.Common.eDocs.Enums.TaskMessageType.PostageStatementCancel && y.TaskStatus == OBLEREN.Common.eDocs.Enums.TaskStatus.Accepted);
         }
 
         public string BillingInfo()
         {
             string billingInfo = "";
-            // Only completed billing tasks count; each message ends with a newline, and an empty
+            // Only accepted billing tasks count; each message ends with a newline, and an empty
             // string means there are none.
-            foreach (Task tsk in TaskTag().FindAll(task => (task.MessageType == OBLEREN.Common.eDocs.Enums.TaskMessageType.Billing || task.MessageType == OBLEREN.Common.eDocs.Enums.TaskMessageType.BillingCSI) && task.TaskStatus == OBLEREN.Common.eDocs.Enums.TaskStatus.Completed))
+            foreach (Task tsk in TaskTag().FindAll(task => (task.MessageType == OBLEREN.Common.eDocs.Enums.TaskMessageType.UpdateBilling || task.MessageType == OBLEREN.Common.eDocs.Enums.TaskMessageType.UpdateBillingCancel) && task.TaskStatus == OBLEREN.Common.eDocs.Enums.TaskStatus.Accepted))
             {
                 billingInfo = billingInfo + tsk.MessageContent + Environment.NewLine;
             }
