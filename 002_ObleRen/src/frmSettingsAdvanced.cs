@@ -91,6 +91,10 @@ namespace ObleRen
             // Starts disabled so it is enabled only when the query returns at least one matching
             // row.
             chkUpdateBilling.Enabled = false;
+            // Before the master inputs are set up there is no licence to read, and the box stays
+            // disabled.
+            if (string.IsNullOrEmpty(s.Local.MasterInputsPath) || !File.Exists(Path.Combine(s.Local.MasterInputsPath, "PSInputs.mdb")))
+                return;
 
             using (OleDbConnection conn = DBUtilities.ConnectAccessDB(Path.Combine(s.Local.MasterInputsPath, "PSInputs.mdb"), "<db-password>"))
             {

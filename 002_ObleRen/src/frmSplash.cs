@@ -66,9 +66,15 @@ namespace ObleRen
 
                 string myPath = s.IMDataPath;
 
+                // The program's own IMData tables must exist before any task is read or saved;
+                // CheckTables opens its own connection, so it runs before this one is opened.
+                if (!s.CheckTables())
+                    throw new Exception("Unable to create the program's tables in " + myPath + ".");
+
                 using (OleDbConnection conn = DBUtilities.ConnectIMData_AccessDB(myPath, "<db-password>"))
                 {
                     DBUtilities.OpenConnection(conn);
+                    DBUtilities.CheckTableKeys(conn);
                     
                     DateTime start = DateTime.Now;
                     // Each step is timed separately and logged in milliseconds under PERFORMANCE.
