@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Data;
@@ -985,7 +986,7 @@ namespace OBLEREN
         #region download update files
         public static class UpdateURL
         {
-            public static string UpdateServerURL = "http://support.example";
+            public static string UpdateServerURL = ConfigurationManager.AppSettings["UpdateServerURL"] ?? "http://support.example";
         }
         #endregion
 
