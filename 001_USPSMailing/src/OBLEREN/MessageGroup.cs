@@ -17,6 +17,7 @@ namespace OBLEREN
         protected MessageGroup(SegmentMailingGroup smg)
         {
             _MailingGroup = smg;
+            ReturnMessages = new ReturnInformationCollection();
         }
 
         public SegmentMailingGroup.PostalOneWorkflow WorkflowID { get; set; }

@@ -705,10 +705,8 @@ namespace OBLEREN
                     }
                 }
 
-                // ReturnMessages points to the group's list, so Clear empties that list too; every
-                // early return and every catch still runs finally.
-                ReturnMessages = _MailingGroup.ReturnMessages;
-
+                // This statement's own list; every early return and every catch still runs
+                // finally, which copies it to the group's list.
                 ReturnMessages.Clear();
 
                 //Returns 0 if accepted, -1 if rejected or system issue.
@@ -813,9 +811,6 @@ namespace OBLEREN
             }
             finally
             {
-                // ReturnMessages is the same list object as _MailingGroup.ReturnMessages, so this
-                // loop adds to the list it is iterating, and the enumerator throws once a message
-                // exists.
                 foreach (ReturnInformation info in ReturnMessages)
                 {
                     _MailingGroup.ReturnMessages.Add(info);
