@@ -187,7 +187,10 @@ namespace OBLEREN
             try
             {
                 using (var cnPMData = DBUtilities.ConnectIMData_AccessDB(IMDataPath, dbPassword))
+                {
+                    DBUtilities.OpenConnection(cnPMData);
                     return DBUtilities.RetrieveTasks(cnPMData, ParentBatch.JalviNoMailingID, PMSegment.SegmentID);
+                }
             }
             catch (Exception ex)
             {
