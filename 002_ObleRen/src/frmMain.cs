@@ -80,7 +80,7 @@ namespace ObleRen
         /// <summary>
         /// Lists the qualified batches of the master PSInputs.mdb, each loaded with its segments.
         /// </summary>
-        internal void LoadBatches()
+        private void LoadBatches()
         {
             this.tvBatches.Nodes.Clear();
             this.cboSegments.Items.Clear();
