@@ -180,10 +180,10 @@ namespace ObleRen
             if (segment == null) return;
 
             SegmentMailingGroup group = new SegmentMailingGroup(this._batch, segment);
-            string imDataPath = this._settings.IMDataPath;
-            string batchPath = this._batch.BatchPath;
             try
             {
+                string imDataPath = this._settings.IMDataPath;
+                string batchPath = this._batch.BatchPath;
                 Task[] tasks = group.GetTasks(imDataPath, batchPath);
                 if (tasks.Length == 0)
                 {
