@@ -80,7 +80,7 @@ namespace ObleRen
         /// <summary>
         /// Lists the qualified batches of the master PSInputs.mdb, each loaded with its segments.
         /// </summary>
-        internal void LoadBatches()
+        private void LoadBatches()
         {
             this.tvBatches.Nodes.Clear();
             this.cboSegments.Items.Clear();
@@ -180,10 +180,10 @@ namespace ObleRen
             if (segment == null) return;
 
             SegmentMailingGroup group = new SegmentMailingGroup(this._batch, segment);
-            string imDataPath = this._settings.IMDataPath;
-            string batchPath = this._batch.BatchPath;
             try
             {
+                string imDataPath = this._settings.IMDataPath;
+                string batchPath = this._batch.BatchPath;
                 Task[] tasks = group.GetTasks(imDataPath, batchPath);
                 if (tasks.Length == 0)
                 {
