@@ -23,7 +23,10 @@ public class UpdateTests : IDisposable
         Directory.CreateDirectory(Path.Combine(_root, "edocs"));
         int port = new Uri(UpdateURL.UpdateServerURL).Port;
         _server = Process.Start(new ProcessStartInfo("python3", "-m http.server --bind 127.0.0.1 " + port + " --directory " + _root) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-        Until(() => { try { new TcpClient("127.0.0.1", port).Close(); return true; } catch (SocketException) { return false; } });
+        for (var watch = Stopwatch.StartNew(); watch.Elapsed.TotalSeconds < 20; Thread.Sleep(50))
+        {
+            try { new TcpClient("127.0.0.1", port).Close(); break; } catch (SocketException) { }
+        }
     }
 
     public void Dispose()
