@@ -91,10 +91,13 @@ namespace ObleRen
             // Starts disabled so it is enabled only when the query returns at least one matching
             // row.
             chkUpdateBilling.Enabled = false;
-            // Before the master inputs are set up there is no licence to read, and the box stays
-            // disabled.
+            // Before the master inputs are set up there is no licence to read: the box stays
+            // disabled and unchecked, as without the licence.
             if (string.IsNullOrEmpty(s.Local.MasterInputsPath) || !File.Exists(Path.Combine(s.Local.MasterInputsPath, "PSInputs.mdb")))
+            {
+                chkUpdateBilling.Checked = false;
                 return;
+            }
 
             using (OleDbConnection conn = DBUtilities.ConnectAccessDB(Path.Combine(s.Local.MasterInputsPath, "PSInputs.mdb"), "<db-password>"))
             {
