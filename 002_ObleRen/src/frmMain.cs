@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Drawing;
+using System.Drawing.Printing;
 using System.IO;
 using System.Windows.Forms;
 using OBLEREN;
@@ -9,6 +10,7 @@ using OBLEREN.Data;
 using ObleRen.Controls;
 using Task = OBLEREN.Task;
 using TaskStatus = OBLEREN.Common.eDocs.Enums.TaskStatus;
+using TaskMessageType = OBLEREN.Common.eDocs.Enums.TaskMessageType;
 
 namespace ObleRen
 {
@@ -52,6 +54,7 @@ namespace ObleRen
         private ToolStripMenuItem mnuCancelPostageStatementOther;
         private ToolStripMenuItem mnuCloseMailingGroupOther;
         private ToolStripMenuItem mnuPrintPS3607P;
+        private ToolStripMenuItem mnuAutoPrintPS3607P;
         private ToolStripMenuItem mnuHelp;
         private ToolStripMenuItem mnuCheckForUpdates;
         private ToolStripMenuItem mnuAbout;
@@ -86,6 +89,8 @@ namespace ObleRen
             this.cboSegments.Items.Clear();
             this._batch = null;
             this.mnuPrintPS3607P.Visible = this._settings.Local.EnablePS3607P;
+            this.mnuAutoPrintPS3607P.Visible = this._settings.Local.EnablePS3607P;
+            this.mnuAutoPrintPS3607P.Checked = this._settings.Local.PrintOpt.AutoPrintAfterSubmission;
 
             if (string.IsNullOrEmpty(this._settings.Local.MasterInputsPath))
             {
@@ -252,6 +257,7 @@ namespace ObleRen
                         if (task.TaskStatus == TaskStatus.Sending || task.TaskStatus == TaskStatus.SendingRetry) continue;
                         if (item.DoConnectionErrorReattempt(task)) continue;
                         if (task.TaskStatus != TaskStatus.Accepted) return;
+                        if (task.MessageType == TaskMessageType.PostageStatementCreate) this.AutoPrintPS3607P(task.SegmentID);
                     }
                 }
 
@@ -386,18 +392,68 @@ namespace ObleRen
                 Title + (Result == 0 ? " - Accepted" : " - Failed"), MessageBoxButtons.OK, Result == 0 ? MessageBoxIcon.Information : MessageBoxIcon.Error);
         }
 
+        /// <summary>
+        /// The standard print dialog, preset with the printer and tray chosen last, chooses where
+        /// the notice goes; the choice is kept in PrintOpt for the next print and the automatic one.
+        /// </summary>
         private void mnuPrintPS3607P_Click(object sender, EventArgs e)
         {
             SegmentData segment = this.SelectedSegment();
             if (segment == null) return;
             try
             {
-                new PS3607P(segment, this._settings.Local.PrintOpt.PrinterName, this._settings.Local.PrintOpt.PrinterTray, this._settings.Local.UseVeracoreJobNumber);
+                Settings.PrintOptions printOpt = this._settings.Local.PrintOpt;
+                using (PrintDialog dialog = new PrintDialog { UseEXDialog = true })
+                {
+                    if (!string.IsNullOrEmpty(printOpt.PrinterName)) dialog.PrinterSettings.PrinterName = printOpt.PrinterName;
+                    foreach (PaperSource source in dialog.PrinterSettings.PaperSources)
+                    {
+                        if (source.SourceName.Trim() == printOpt.PrinterTray) dialog.PrinterSettings.DefaultPageSettings.PaperSource = source;
+                    }
+                    if (dialog.ShowDialog(this) != DialogResult.OK) return;
+                    printOpt.PrinterName = dialog.PrinterSettings.PrinterName;
+                    printOpt.PrinterTray = dialog.PrinterSettings.DefaultPageSettings.PaperSource.SourceName.Trim();
+                }
+                this.PrintPS3607P(segment);
             }
             catch (Exception ex)
             {
                 this.ShowError(ex, "frmMain.mnuPrintPS3607P_Click");
             }
+        }
+
+        /// <summary>
+        /// Prints the notice to PrintOpt's printer and tray; no printer name means the default printer.
+        /// </summary>
+        private void PrintPS3607P(SegmentData Segment)
+        {
+            Settings.PrintOptions printOpt = this._settings.Local.PrintOpt;
+            string printerName = string.IsNullOrEmpty(printOpt.PrinterName) ? new PrinterSettings().PrinterName : printOpt.PrinterName;
+            new PS3607P(Segment, printerName, printOpt.PrinterTray, this._settings.Local.UseVeracoreJobNumber);
+        }
+
+        /// <summary>
+        /// Once a segment's postage statement is accepted, prints its notice when set to: the batch
+        /// is reloaded first for the statement ID eDocs gave. A failed print is shown and the tasks go on.
+        /// </summary>
+        private void AutoPrintPS3607P(int SegmentID)
+        {
+            if (!this._settings.Local.EnablePS3607P || !this._settings.Local.PrintOpt.AutoPrintAfterSubmission) return;
+            try
+            {
+                BatchData batch = this._mailingGroup.ParentBatch;
+                this.RefreshBatch(batch);
+                this.PrintPS3607P(batch.Segments.FindBySegmentID(SegmentID));
+            }
+            catch (Exception ex)
+            {
+                this.ShowError(ex, "frmMain.AutoPrintPS3607P");
+            }
+        }
+
+        private void mnuAutoPrintPS3607P_Click(object sender, EventArgs e)
+        {
+            this._settings.Local.PrintOpt.AutoPrintAfterSubmission = this.mnuAutoPrintPS3607P.Checked;
         }
 
         private void mnuSetup_Click(object sender, EventArgs e)
@@ -468,6 +524,7 @@ namespace ObleRen
             this.mnuCancelPostageStatementOther = new ToolStripMenuItem();
             this.mnuCloseMailingGroupOther = new ToolStripMenuItem();
             this.mnuPrintPS3607P = new ToolStripMenuItem();
+            this.mnuAutoPrintPS3607P = new ToolStripMenuItem();
             this.mnuHelp = new ToolStripMenuItem();
             this.mnuCheckForUpdates = new ToolStripMenuItem();
             this.mnuAbout = new ToolStripMenuItem();
@@ -503,7 +560,7 @@ namespace ObleRen
             // 
             // mnuTools
             // 
-            this.mnuTools.DropDownItems.AddRange(new ToolStripItem[] { this.mnuCancelSegment, this.mnuCancelPostageStatementOther, this.mnuCloseMailingGroupOther, this.mnuPrintPS3607P });
+            this.mnuTools.DropDownItems.AddRange(new ToolStripItem[] { this.mnuCancelSegment, this.mnuCancelPostageStatementOther, this.mnuCloseMailingGroupOther, this.mnuPrintPS3607P, this.mnuAutoPrintPS3607P });
             this.mnuTools.Name = "mnuTools";
             this.mnuTools.Text = "&Tools";
             this.mnuCancelSegment.Name = "mnuCancelSegment";
@@ -518,6 +575,10 @@ namespace ObleRen
             this.mnuPrintPS3607P.Name = "mnuPrintPS3607P";
             this.mnuPrintPS3607P.Text = "P&rint PS 3607P";
             this.mnuPrintPS3607P.Click += new EventHandler(this.mnuPrintPS3607P_Click);
+            this.mnuAutoPrintPS3607P.CheckOnClick = true;
+            this.mnuAutoPrintPS3607P.Name = "mnuAutoPrintPS3607P";
+            this.mnuAutoPrintPS3607P.Text = "Print PS 3607P &After Submission";
+            this.mnuAutoPrintPS3607P.Click += new EventHandler(this.mnuAutoPrintPS3607P_Click);
             // 
             // mnuHelp
             // 
