@@ -1,10 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Windows.Forms;
 using OBLEREN;
-using OBLEREN.Common.eDocs.Enums;
 using Xunit;
 
 namespace ObleRen.Tests
@@ -16,11 +17,37 @@ namespace ObleRen.Tests
 	/// </summary>
 	public class PS3607PTests
 	{
+		static readonly string Folder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
+
+		static string[] Pdfs()
+		{
+			return Directory.Exists(Folder) ? Directory.GetFiles(Folder, "*.pdf") : new string[0];
+		}
+
+		/// <summary>
+		/// The text of a PDF printed besides the given ones, pumping window messages while waiting;
+		/// null when none came within a minute. Mono hands CUPS no job title (its StartDoc sets
+		/// the title on a copy), so the PDF is the new one in the folder, whatever its name.
+		/// </summary>
+		static string PrintedBesides(string[] before)
+		{
+			for (Stopwatch watch = Stopwatch.StartNew(); watch.Elapsed.TotalSeconds < 60; Thread.Sleep(100))
+			{
+				Application.DoEvents();
+				string pdf = Pdfs().Except(before).FirstOrDefault();
+				if (pdf == null) continue;
+				Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+				string text = pdftotext.StandardOutput.ReadToEnd();
+				pdftotext.WaitForExit();
+				if (pdftotext.ExitCode == 0 && text.Contains("PS 3607P")) return text;
+			}
+			return null;
+		}
+
 		[Fact]
 		public void PrintingASegmentsNoticeWritesItsFiguresToThePrinter()
 		{
-			string outFolder = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF");
-			DateTime started = DateTime.Now.AddSeconds(-1);
+			string[] before = Pdfs();
 			using (TestBatch tb = new TestBatch())
 			{
 				TestDatabases.Execute(tb.IMDataPath, "INSERT INTO eDocsIDs (JalviNoMailingID, SegmentID, IDType, IDValue) VALUES (@p0, 2, 'PostageStatementID', 'PS-779')",
@@ -30,29 +57,47 @@ namespace ObleRen.Tests
 				new PS3607P(segment, "PDF", "", false);
 			}
 
-			// Mono hands CUPS no job title (its StartDoc sets the title on a copy), so the PDF is the
-			// new one in the folder, whatever its name.
-			string text = null;
-			for (Stopwatch watch = Stopwatch.StartNew(); text == null && watch.Elapsed.TotalSeconds < 60; Thread.Sleep(250))
-			{
-				FileInfo pdf = new DirectoryInfo(outFolder).Exists
-					? new DirectoryInfo(outFolder).GetFiles("*.pdf").Where(f => f.LastWriteTime >= started).OrderBy(f => f.LastWriteTime).LastOrDefault()
-					: null;
-				if (pdf == null) continue;
-				Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf.FullName + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
-				string output = pdftotext.StandardOutput.ReadToEnd();
-				pdftotext.WaitForExit();
-				if (pdftotext.ExitCode == 0 && output.Contains("PS 3607P")) text = output;
-			}
-
-			Assert.True(text != null, "No PS 3607P PDF appeared in " + outFolder);
+			string text = PrintedBesides(before);
+			Assert.True(text != null, "No PS 3607P came out of the PDF printer.");
 			// Segment 2 is trays 3 and 4: six 0.9 oz pieces (the removed one counts: no excludes).
 			Assert.Contains("MAIL RELEASED", text);
 			Assert.Contains("First-Class Mail", text);
 			Assert.Contains("Letter -- AUTO", text);
 			Assert.Contains("TOTAL Wt. 0.3378lbs. TOTAL TRAYS 2", text);
-			Assert.Contains("POSTAGE STATEMENT ID PS-779", text);
 			Assert.Contains("Acme Statements Inc PERMIT # PI 1234", text);
+			Assert.Contains("POSTAGE STATEMENT ID PS-779", text);
+		}
+
+		[Fact]
+		public void SendingASegmentPrintsItsNoticeOnceItsStatementIsAccepted()
+		{
+			string[] before = Pdfs();
+			List<string> boxes = new List<string>();
+			using (TestBatch tb = new TestBatch())
+			using (frmMain main = new frmMain())
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+			{
+				Settings settings = new Settings();
+				settings.Local.EnablePS3607P = true;
+				settings.Local.PrintOpt.AutoPrintAfterSubmission = true;
+				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != main).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
+				closer.Start();
+				main.Show();
+				Application.DoEvents();
+				main.tvBatches.SelectedNode = main.tvBatches.Nodes[0];
+				main.cboSegments.SelectedIndex = 1;
+
+				// The FAKE environment accepts each task; the statement's ID is then -1.
+				main.btnProcess.PerformClick();
+				string text = PrintedBesides(before);
+
+				Assert.Empty(boxes);
+				Assert.True(text != null, "No PS 3607P came out of the PDF printer.");
+				Assert.Contains("TOTAL Wt. 0.3378lbs. TOTAL TRAYS 2", text);
+				Assert.Contains("POSTAGE STATEMENT ID -1", text);
+				for (Stopwatch watch = Stopwatch.StartNew(); main._appState != frmMain.AppState.Ready && watch.Elapsed.TotalSeconds < 20; Thread.Sleep(20))
+					Application.DoEvents();
+			}
 		}
 	}
 }
