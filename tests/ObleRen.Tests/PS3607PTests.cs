@@ -39,7 +39,9 @@ namespace ObleRen.Tests
 				Process pdftotext = Process.Start(new ProcessStartInfo("pdftotext", "-layout \"" + pdf + "\" -") { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
 				string text = pdftotext.StandardOutput.ReadToEnd();
 				pdftotext.WaitForExit();
-				if (pdftotext.ExitCode == 0 && text.Contains("PS 3607P")) return text;
+				if (pdftotext.ExitCode != 0 || !text.Contains("PS 3607P")) continue;
+				File.Delete(pdf);
+				return text;
 			}
 			return null;
 		}
