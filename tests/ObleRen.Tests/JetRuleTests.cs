@@ -1,9 +1,14 @@
 using System;
 using System.Data;
-using System.Globalization;
 using System.IO;
+using System.Linq;
 using JalviNo.IntelligentMail;
 using JalviNo.SharedLib;
+using OBLEREN;
+using OBLEREN.Common.eDocs.Classes;
+using OBLEREN.Common.eDocs.Enums;
+using OBLEREN.Data;
+using USPSMailing;
 using Xunit;
 
 namespace ObleRen.Tests
@@ -99,62 +104,85 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
-		/// The program's own Jet SQL (001, not yet in the build, hence run here as it sends it):
-		/// each statement gives Jet's value, of the .NET type the code casts to. {date} is a date
-		/// written in the local format, as DateTime.ToString() gives it.
+		/// A batch's PSData and settings as 001 reads and writes them. With no segments, loading the
+		/// batch resets them: TrayNo is read as Int16, and YES (reduced overflow pieces) reads back
+		/// as True. The CASS date, local-format text, passes CDATE. SaveeDocsDateAcceptedAMBatch
+		/// writes local-format text that loads as the segment's processed date. The 3607 weight sums
+		/// each piece cut by Fix: 1 oz is 625.5, so 625.
 		/// </summary>
-		[Theory]
-		// DBUtilities.RetrieveBatchSettingDate / RetrieveQualifiedBatches: CDATE of local-format text, cast (DateTime)
-		[InlineData("MasterPSInputs", null, "SELECT CDATE(SettingValue) as SettingValue FROM [BatchSettings] WHERE  SettingName = 'BatchRunCompleteTimestamp'", "2024-03-04 10:11:12", "DateTime")]
-		// Maintenance.ClearOldUncompletedTasks: DATEDIFF('d') counts day boundaries
-		[InlineData("IMData", null, "SELECT COUNT(*) FROM eDocsTasks WHERE DateCompleted IS NULL AND DATEDIFF('d', DateModified, '2024-03-15 08:00:00') > 10 ", "1", "Int32")]
-		// DBUtilities.CalculateTotalSegmentWeightNoExcludesInPounds: Fix and '/' in Double, SUM cast (double)
-		[InlineData("PSData", null, "SELECT SUM(Fix(Weight/16 * 10000 + 0.5)) as TotalWeight FROM AddressOutput WHERE SortLevel <> 26 AND TrayNo >= 1 AND TrayNo <= 2", "4563", "Double")]
-		// PostageStatement line items: Left(RateCat,6)
-		[InlineData("PSData", null, "SELECT Left(RateCat,6) AS RateCat FROM AddressOutput WHERE SeqNo NOT IN (SELECT SequenceNo FROM SequenceRemoved) ORDER BY TrayNo", "LTRAUT", "String")]
-		// PostageStatement.GetPriceType: Right(RateCat, 2), COUNT cast (int)
-		[InlineData("PSData", null, "SELECT COUNT(*) FROM AddressOutput WHERE SeqNo NOT IN (SELECT SequenceNo FROM SequenceRemoved) AND Right(RateCat, 2) <> 'SP' AND Right(RateCat, 2) <> 'EX'", "1", "Int32")]
-		// PostageStatement.GetLowestRate: TOP 1, Postage cast (float)
-		[InlineData("PSData", null, "SELECT TOP 1  Postage FROM  AddressOutput WHERE  SeqNo NOT IN (SELECT SequenceNo FROM SequenceRemoved) AND  TrayNo >= 1 AND TrayNo <= 2 AND  SortLevel <> 26 ORDER BY  Postage ASC ", "0.5", "Single")]
-		// PartialMailingSegmentCollection.ResetSegments: the YES literal, read back as a Yes/No
-		[InlineData("PSData", new[] { "DELETE FROM PartialMailingSegments", "INSERT INTO PartialMailingSegments (SegmentID, StartContainerID, EndContainerID, ReportsPrintedDate, eDocsProcessedDate, HasReducedOverflowPieces) VALUES (1, 2, 3, NULL, NULL, YES)" },
-			"SELECT HasReducedOverflowPieces FROM PartialMailingSegments", "True", "Boolean")]
-		// PartialMailingSegmentCollection.ResetSegments: TrayNo cast (short)
-		[InlineData("PSData", null, "SELECT * FROM TrayTagOutput WHERE TrayLevel <> '24' ORDER BY TrayNo ASC ", "2", "Int16")]
-		// DBUtilities.SaveeDocsDateAcceptedAMBatch writes local-format text; PartialMailingSegmentCollection.Load casts (DateTime?)
-		[InlineData("PSData", new[] { "UPDATE [PartialMailingSegments] SET eDocsProcessedDate = '{date}' WHERE  SegmentID = 1;" }, "SELECT eDocsProcessedDate FROM PartialMailingSegments", "2024-03-04 10:11:12", "DateTime")]
-		// Settings.CheckTables makes the table and writes 'Batchpath'; DBUtilities.RetrieveSetting reads 'BatchPath': Jet compares text without case
-		[InlineData("IMData", new[] { "CREATE TABLE eDocs_Program_Setting (ControlName TEXT, ControlValue TEXT)", "INSERT INTO eDocs_Program_Setting (ControlName, ControlValue) VALUES ('Batchpath', '')" },
-			"SELECT ControlValue FROM [eDocs_Program_Setting] WHERE  ControlName = 'BatchPath'", "", "String")]
-		public void JetSql_GivesJetValueAndType(string schema, string[] statements, string query, string expected, string type)
+		[Fact]
+		public void Batch_ResetsItsSegments_ReadsLocalDates_AndWeighsByFix()
 		{
-			string path = NewDatabase(schema);
-			string date = Date.ToString();
-			if (schema == "MasterPSInputs")
-				TestDatabases.Execute(path, "INSERT INTO BatchSettings VALUES ('B', 'BatchRunCompleteTimestamp', @p0)", date);
-			if (schema == "IMData")
-				TestDatabases.Execute(path, "CREATE TABLE eDocsTasks (TaskID INT, DateModified DATETIME, DateCompleted DATETIME);" +
-					"INSERT INTO eDocsTasks VALUES (1, '2024-03-04 23:59:00', NULL), (2, '2024-03-05 00:00:01', NULL)");
-			if (schema == "PSData")
-				TestDatabases.Execute(path, "INSERT INTO AddressOutput (SeqNo, TrayNo, SortLevel, RateCat, Weight, Postage, ProcessAsFlat) VALUES " +
-					"(1, 2, 20, 'LTRAUTSP', 3, 1, 1), (2, 1, 20, 'LTRAUTEX', 3.3, 0.5, 0), (3, 1, 20, 'FLTAUTXX', 1, 0.25, 0), (4, 3, 26, 'LTRAUTXX', 1, 0.1, 1);" +
-					"INSERT INTO SequenceRemoved VALUES (3);" +
-					"INSERT INTO TrayTagOutput (TrayNo, TrayLevel) VALUES (3, '10'), (1, '24'), (2, '10');" +
-					"INSERT INTO PartialMailingSegments (SegmentID, StartContainerID, EndContainerID) VALUES (1, 2, 3)");
-
-			using (IDbConnection cn = TestDatabases.Open(path))
-			using (IDbCommand cmd = cn.CreateCommand())
+			using (TestBatch tb = new TestBatch())
 			{
-				foreach (string statement in statements ?? new string[0])
-				{
-					cmd.CommandText = statement.Replace("{date}", date);
-					cmd.ExecuteNonQuery();
-				}
-				cmd.CommandText = query;
-				object value = cmd.ExecuteScalar();
+				string batch = Path.Combine(tb.Root, "Batches", TestBatch.BatchName), data = Path.Combine(batch, "PSData.mdb");
+				TestDatabases.Execute(data, "DELETE FROM PartialMailingSegments; UPDATE AddressOutput SET BundleLevel = 130, TrayLevel = '10', Weight = 1 WHERE TrayNo = 1");
+				TestDatabases.Execute(Path.Combine(batch, "PSInputs.mdb"), "UPDATE BatchSettings SET SettingValue = @p0 WHERE SettingName = 'Address Standardization Complete'", Date.ToString());
 
-				Assert.Equal(type, value.GetType().Name);
-				Assert.Equal(expected, value is DateTime ? ((DateTime)value).ToString("yyyy-MM-dd HH:mm:ss") : Convert.ToString(value, CultureInfo.InvariantCulture));
+				Assert.Equal(Date, tb.Load().CASSCodedDate);
+				DateTime before = DateTime.Now.AddSeconds(-1);
+				using (var cn = DBUtilities.ConnectAccessDB(data, DBUtilities.DbPassword))
+				using (IDbCommand cmd = cn.CreateCommand())
+				{
+					DBUtilities.OpenConnection(cn);
+					DBUtilities.SaveeDocsDateAcceptedAMBatch(cn, 1, null);
+					cmd.CommandText = "SELECT HasReducedOverflowPieces FROM PartialMailingSegments";
+					Assert.Equal(true, cmd.ExecuteScalar());
+				}
+				SegmentData segment = Assert.Single(tb.Load().Segments);
+				Assert.Equal(new[] { 1, 4 }, new[] { segment.ContainerStart, segment.ContainerEnd });
+				Assert.InRange(segment.eDocsProcessedDate.Value, before, DateTime.Now);
+				using (var cn = DBUtilities.ConnectAccessDB(data, DBUtilities.DbPassword))
+					Assert.Equal(0.1875, DBUtilities.CalculateTotalSegmentWeightNoExcludesInPounds(cn, new[] { 1, 1 }));
+			}
+		}
+
+		/// <summary>
+		/// The postage statement of a metered mailing at the lowest rate, all single-piece rate (SP):
+		/// RateCat is cut to 6 characters (tray 3's LTR-SPEX piece joins its LTR-SP line), the price
+		/// type counts the pieces by the last 2 (all SP or EX: retail), and the postage affixed is
+		/// the lowest Postage (TOP 1, a Single) times the pieces.
+		/// </summary>
+		[Fact]
+		public void MeteredPostageStatement_CutsRateCats_PricesSinglePieceRates_AtTheLowestRate()
+		{
+			using (TestBatch tb = new TestBatch())
+			{
+				tb.SetInput("PaymentOption", "Metered");
+				tb.SetInput("MeterMethod", "Lowest");
+				TestDatabases.Execute(Path.Combine(tb.Root, "Batches", TestBatch.BatchName, "PSData.mdb"),
+					"UPDATE AddressOutput SET RateCat = CASE SeqNo WHEN 8 THEN 'LTR-SPEX' ELSE 'LTR-SP' END; UPDATE AddressOutput SET Postage = 0.5 WHERE SeqNo = 10");
+
+				SegmentMailingGroup group;
+				createPostageStatementType statement = QualificationReportTests.Request<PostageStatementCreateRequest_262>(QualificationReportTests.Prepare(tb, out group),
+					TaskMessageType.PostageStatementCreate).PostageStatementCreateRequest.CreatePostageStatement;
+
+				Assert.Equal(new[] { "3", "1", "1" }, statement.PostageStatementLineItemData.Select(li => li.TotalPieces));
+				Assert.All(statement.PostageStatementLineItemData, li => Assert.Equal(priceType.retail, li.PriceType));
+				Assert.Equal(2.5, statement.PostageAffixedAmount);
+			}
+		}
+
+		/// <summary>
+		/// IMData as 001 keeps it: the 'Batchpath' row CheckTables makes is found as "BatchPath" (text
+		/// compares without case), and old unfinished tasks go by DATEDIFF('d'), which counts day
+		/// boundaries: 11 from 23:59:59 eleven days back, 10 from midnight ten days back.
+		/// </summary>
+		[Fact]
+		public void IMData_SettingsIgnoreCase_AndOldTasksGoByDayBoundaries()
+		{
+			using (TestBatch tb = new TestBatch())
+			{
+				TestDatabases.Execute(tb.IMDataPath, "UPDATE eDocs_Program_Setting SET ControlValue = 'X'; INSERT INTO eDocsTasks (JalviNoMailingID, SegmentID, TaskID, DateModified) VALUES (@p0, 1, 1, @p1), (@p0, 1, 2, @p2)",
+					TestBatch.JalviNoMailingID, DateTime.Today.AddDays(-10).AddSeconds(-1), DateTime.Today.AddDays(-10));
+
+				Assert.Equal(new[] { "X" }, new Settings().Get("BatchPath"));
+				using (var cn = DBUtilities.ConnectIMData_AccessDB(tb.IMDataPath, DBUtilities.DbPassword))
+				{
+					DBUtilities.OpenConnection(cn);
+					Maintenance.ClearOldUncompletedTasks(cn);
+					Assert.Equal(new[] { 2 }, DBUtilities.RetrieveTasks(cn, TestBatch.JalviNoMailingID, 1).Select(t => t.TaskID));
+				}
 			}
 		}
 	}

@@ -28,7 +28,7 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>Queues segment 2's tasks (trays 3 and 4) and returns the group and its tasks.</summary>
-		static OBLEREN.Task[] Prepare(TestBatch tb, out SegmentMailingGroup group)
+		internal static OBLEREN.Task[] Prepare(TestBatch tb, out SegmentMailingGroup group)
 		{
 			BatchData batch = tb.Load();
 			SegmentData segment = batch.Segments.FindBySegmentID(2);
@@ -38,7 +38,7 @@ namespace ObleRen.Tests
 			return group.GetTasks(batch._settings.IMDataPath, batch.BatchPath);
 		}
 
-		static T Request<T>(OBLEREN.Task[] tasks, TaskMessageType type)
+		internal static T Request<T>(OBLEREN.Task[] tasks, TaskMessageType type)
 		{
 			return (T)new XmlSerializer(typeof(T)).Deserialize(new StringReader(tasks.Single(t => t.MessageType == type).MessageContent));
 		}
