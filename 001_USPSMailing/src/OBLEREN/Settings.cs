@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.IO;
 using System.Net;
 using System.Data;
@@ -1019,11 +1020,11 @@ namespace OBLEREN
         {
             public static class Mailing
             {
-                public static string PRD = "https://p1webservices.uspspostalone.com/Mailing/WebServices";
-                public static string TEM = "https://mailxmltem.uspspostalone.com/Mailing/WebServices";
+                public static string PRD = ConfigurationManager.AppSettings["WebServiceURL.Mailing.PRD"] ?? "https://p1webservices.uspspostalone.com/Mailing/WebServices";
+                public static string TEM = ConfigurationManager.AppSettings["WebServiceURL.Mailing.TEM"] ?? "https://mailxmltem.uspspostalone.com/Mailing/WebServices";
 
-                public static string CAT = "https://cat1a.uspspostalone.com/Mailing/WebServices";
-                public static string PREPROD = "https://preprod.uspspostalone.com/Mailing/WebServices";
+                public static string CAT = ConfigurationManager.AppSettings["WebServiceURL.Mailing.CAT"] ?? "https://cat1a.uspspostalone.com/Mailing/WebServices";
+                public static string PREPROD = ConfigurationManager.AppSettings["WebServiceURL.Mailing.PREPROD"] ?? "https://preprod.uspspostalone.com/Mailing/WebServices";
 
                 public static string FAKE = "https://fake"; 
             }
