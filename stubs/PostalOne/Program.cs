@@ -143,7 +143,8 @@ namespace PostalOneStandIn
                     };
 
                 case MailPieceCreateRequest_262 r:
-                    problem = GroupProblem(r.MailPieceCreateRequest.MailingGroupID);
+                    int at = Array.IndexOf(r.MailPieceCreateRequest.ItemsElementName ?? new ItemsChoiceType11[0], ItemsChoiceType11.MailingGroupID);
+                    problem = GroupProblem(at < 0 ? null : (string)r.MailPieceCreateRequest.Items[at]);
                     return new MailPieceCreateResponse
                     {
                         Item = problem != null
