@@ -986,7 +986,7 @@ namespace OBLEREN
         #region download update files
         public static class UpdateURL
         {
-            public static string UpdateServerURL = "http://support.example";
+            public static string UpdateServerURL = ConfigurationManager.AppSettings["UpdateServerURL"] ?? "http://support.example";
         }
         #endregion
 
