@@ -983,10 +983,21 @@ namespace OBLEREN
 
         #endregion
 
+        /// <summary>
+        /// The value of the program's config file (appSettings) under the key, or the given default.
+        /// Read through OpenExeConfiguration: under Mono, ConfigurationManager.AppSettings comes back
+        /// empty once a SOAP client has been made.
+        /// </summary>
+        private static string AppSetting(string key, string defaultValue)
+        {
+            KeyValueConfigurationElement setting = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None).AppSettings.Settings[key];
+            return setting == null ? defaultValue : setting.Value;
+        }
+
         #region download update files
         public static class UpdateURL
         {
-            public static string UpdateServerURL = ConfigurationManager.AppSettings["UpdateServerURL"] ?? "http://support.example";
+            public static string UpdateServerURL = AppSetting("UpdateServerURL", "http://support.example");
         }
         #endregion
 
@@ -1020,11 +1031,11 @@ namespace OBLEREN
         {
             public static class Mailing
             {
-                public static string PRD = ConfigurationManager.AppSettings["WebServiceURL.Mailing.PRD"] ?? "https://p1webservices.uspspostalone.com/Mailing/WebServices";
-                public static string TEM = ConfigurationManager.AppSettings["WebServiceURL.Mailing.TEM"] ?? "https://mailxmltem.uspspostalone.com/Mailing/WebServices";
+                public static string PRD = AppSetting("WebServiceURL.Mailing.PRD", "https://p1webservices.uspspostalone.com/Mailing/WebServices");
+                public static string TEM = AppSetting("WebServiceURL.Mailing.TEM", "https://mailxmltem.uspspostalone.com/Mailing/WebServices");
 
-                public static string CAT = ConfigurationManager.AppSettings["WebServiceURL.Mailing.CAT"] ?? "https://cat1a.uspspostalone.com/Mailing/WebServices";
-                public static string PREPROD = ConfigurationManager.AppSettings["WebServiceURL.Mailing.PREPROD"] ?? "https://preprod.uspspostalone.com/Mailing/WebServices";
+                public static string CAT = AppSetting("WebServiceURL.Mailing.CAT", "https://cat1a.uspspostalone.com/Mailing/WebServices");
+                public static string PREPROD = AppSetting("WebServiceURL.Mailing.PREPROD", "https://preprod.uspspostalone.com/Mailing/WebServices");
 
                 public static string FAKE = "https://fake"; 
             }
