@@ -4,6 +4,7 @@ using System.Data.OleDb;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using OBLEREN;
 using OBLEREN.Data;
@@ -50,7 +51,7 @@ namespace ObleRen
         private ToolStripMenuItem mnuSetup;
         private ToolStripMenuItem mnuExit;
         private ToolStripMenuItem mnuTools;
-        private ToolStripMenuItem mnuCancelSegment;
+        internal ToolStripMenuItem mnuCancelSegment;
         private ToolStripMenuItem mnuCancelPostageStatementOther;
         private ToolStripMenuItem mnuCloseMailingGroupOther;
         private ToolStripMenuItem mnuPrintPS3607P;
@@ -314,19 +315,40 @@ namespace ObleRen
             }
         }
 
+        /// <summary>
+        /// The cancel tasks follow from the segment's latest accepted task: after its postage
+        /// statement (or its billing) the statement is cancelled and the group closed; after the
+        /// group was opened, the group is closed; with nothing accepted, or the segment already
+        /// cancelled or closed, nothing is queued.
+        /// </summary>
         private void mnuCancelSegment_Click(object sender, EventArgs e)
         {
             SegmentData segment = this.SelectedSegment();
             if (segment == null) return;
-            if (MessageBox.Show("Cancel the postage statement of segment " + segment.SegmentID + " of " + this._batch.BatchName + " and close its mailing group?",
-                    "Cancel Segment", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
 
             try
             {
+                TaskMessageType latest = (TaskMessageType)DBUtilities.RetrieveLatestCompletedSegmentMessageType(this._settings.IMDataPath, this._batch.JalviNoMailingID, segment.SegmentID);
+                bool cancelStatement = latest == TaskMessageType.PostageStatementCreate || latest == TaskMessageType.UpdateBilling;
+                bool groupOpen = latest == TaskMessageType.OpenMailingGroup || latest == TaskMessageType.QualificationReportSummaryCreate || latest == TaskMessageType.QualificationReportDetailCreate
+                    || latest == TaskMessageType.BundleDetailCreateRequest || latest == TaskMessageType.MailPieceCreate;
+                if (!cancelStatement && !groupOpen)
+                {
+                    MessageBox.Show("There is nothing to cancel for segment " + segment.SegmentID + " of " + this._batch.BatchName + ": it has no open mailing group.",
+                        "Cancel Segment", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    return;
+                }
+                if (MessageBox.Show((cancelStatement ? "Cancel the postage statement of segment " + segment.SegmentID + " of " + this._batch.BatchName + " and close its mailing group?"
+                        : "Close the mailing group of segment " + segment.SegmentID + " of " + this._batch.BatchName + "?"),
+                        "Cancel Segment", MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes) return;
+
                 SegmentMailingGroup group = new SegmentMailingGroup(this._batch, segment);
-                group.PrepareCancelTasks(true, true, true, segment.SegmentID);
+                int queued = group.GetTasks(this._settings.IMDataPath, this._batch.BatchPath).Length;
+                group.PrepareCancelTasks(cancelStatement, true, cancelStatement, segment.SegmentID);
                 this._mailingGroup = group;
-                this.taskList.AddTasks(group.GetTasks(this._settings.IMDataPath, this._batch.BatchPath), true);
+                // Only the cancel tasks are listed and sent: the segment's unsent or rejected tasks
+                // would otherwise go (or stop the list) before them.
+                this.taskList.AddTasks(group.GetTasks(this._settings.IMDataPath, this._batch.BatchPath).Skip(queued).ToArray(), true);
             }
             catch (Exception ex)
             {

@@ -1,9 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading;
+using System.Windows.Forms;
 using OBLEREN;
 using OBLEREN.Common.eDocs.Enums;
 using OBLEREN.Data;
@@ -61,16 +64,22 @@ namespace ObleRen.Tests
 			return tasks;
 		}
 
+		/// <summary>Prepares a segment's tasks and sends them (or the first few), as Process does.</summary>
+		private static Task[] SendSegment(BatchData batch, SegmentMailingGroup group, int count = int.MaxValue)
+		{
+			group.ProgressUpdated += (percent, message) => { };
+			Assert.True(group.PrepareTasks(batch._settings.IMDataPath, batch.BatchPath, group.PMSegment.SegmentID), group.PMSegment.ErrorMessage);
+			return RunTasks(group, group.GetTasks(batch._settings.IMDataPath, batch.BatchPath).Take(count).ToArray());
+		}
+
 		[Fact]
 		public void SendingASegmentAndCancellingItIsAcceptedWithTheServicesIDsStored()
 		{
 			BatchData batch = _testBatch.Load();
 			SegmentData segment = batch.Segments.FindBySegmentID(2);
 			SegmentMailingGroup group = new SegmentMailingGroup(batch, segment);
-			group.ProgressUpdated += (percent, message) => { };
-			Assert.True(group.PrepareTasks(batch._settings.IMDataPath, batch.BatchPath, segment.SegmentID), segment.ErrorMessage);
 
-			Task[] sent = RunTasks(group, group.GetTasks(batch._settings.IMDataPath, batch.BatchPath));
+			Task[] sent = SendSegment(batch, group);
 
 			Assert.All(sent, t => Assert.True(t.TaskStatus == TaskStatus.Accepted, t.TaskDescription + ": " + t.TaskStatusText + " " + t.ErrorCode + " " + t.ErrorDescription));
 			Assert.True(sent.Last().USPSTrackingIDRetries > 0);   // the statement came back later
@@ -81,11 +90,68 @@ namespace ObleRen.Tests
 				Assert.Matches("^[0-9]+$", DBUtilities.RetrieveTaskID(cn, TestBatch.JalviNoMailingID, 2, "PostageStatementID"));
 			}
 
-			group.PrepareCancelTasks(true, true, true, segment.SegmentID);
-			Task[] cancels = RunTasks(group, group.GetTasks(batch._settings.IMDataPath, batch.BatchPath)).Skip(sent.Length).ToArray();
+			// Tools > Cancel Segment in the main window, answering Yes to its question.
+			using (frmMain main = new frmMain())
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+			{
+				List<string> boxes = new List<string>();
+				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != main).ToList().ForEach(f => { boxes.Add(f.Text); f.DialogResult = DialogResult.Yes; });
+				closer.Start();
+				main.Show();
+				Application.DoEvents();
+				main.tvBatches.SelectedNode = main.tvBatches.Nodes[0];
+				Func<int, Task[]> cancelSegment = index =>
+				{
+					boxes.Clear();
+					main.cboSegments.SelectedIndex = index;
+					main.mnuCancelSegment.PerformClick();
+					for (Stopwatch watch = Stopwatch.StartNew(); main._appState != frmMain.AppState.Ready && watch.Elapsed.TotalSeconds < 20; Thread.Sleep(20))
+						Application.DoEvents();
+					return new SegmentMailingGroup(batch, batch.Segments[index]).GetTasks(batch._settings.IMDataPath, batch.BatchPath);
+				};
 
-			Assert.Equal(new[] { TaskMessageType.PostageStatementCancel, TaskMessageType.CloseMailingGroup }, cancels.Select(t => t.MessageType).ToArray());
-			Assert.All(cancels, t => Assert.True(t.TaskStatus == TaskStatus.Accepted, t.TaskDescription + ": " + t.TaskStatusText + " " + t.ErrorCode + " " + t.ErrorDescription));
+				// Segment 1 was never sent: the user is told so (no error) and nothing is queued.
+				Assert.Empty(cancelSegment(0));
+				Assert.Equal(new[] { "Cancel Segment" }, boxes);
+
+				// Segment 1 with only its mailing group open: the group is closed, and its other
+				// tasks stay unsent.
+				SendSegment(batch, new SegmentMailingGroup(batch, batch.Segments[0]), 1);
+				Task[] closed = cancelSegment(0);
+				Assert.Equal(new[] { TaskMessageType.CloseMailingGroup }, closed.Skip(5).Select(t => t.MessageType).ToArray());
+				Assert.Equal(new[] { TaskStatus.Accepted, TaskStatus.Unsent, TaskStatus.Unsent, TaskStatus.Unsent, TaskStatus.Unsent, TaskStatus.Accepted }, closed.Select(t => t.TaskStatus).ToArray());
+
+				Task[] cancels = cancelSegment(1).Skip(sent.Length).ToArray();
+				Assert.Equal(new[] { "Cancel Segment" }, boxes);
+				Assert.Equal(new[] { TaskMessageType.PostageStatementCancel, TaskMessageType.CloseMailingGroup }, cancels.Select(t => t.MessageType).ToArray());
+				Assert.All(cancels, t => Assert.True(t.TaskStatus == TaskStatus.Accepted, t.TaskDescription + ": " + t.TaskStatusText + " " + t.ErrorCode + " " + t.ErrorDescription));
+
+				// Cancelled and closed: a second cancel queues nothing.
+				Assert.Equal(sent.Length + 2, cancelSegment(1).Length);
+				Assert.Equal(new[] { "Cancel Segment" }, boxes);
+			}
+		}
+
+		[Fact]
+		public void WithSoapXmlLoggingOnEachRequestAndResponseGoesToTheBatchsPostalOneLog()
+		{
+			BatchData batch = _testBatch.Load();
+			string logFile = batch.BatchPath + @"\" + TestBatch.BatchName + "_PostalOne";
+			new Settings().Local.DoSoapXmlLogging = true;
+			SendSegment(batch, new SegmentMailingGroup(batch, batch.Segments.FindBySegmentID(2)));
+
+			string log = File.ReadAllText(logFile);
+			foreach (string operation in new[] { "OpenMailingGroup", "QualificationReportSummaryCreate", "QualificationReportDetailCreate", "MailPieceCreate", "PostageStatementCreate", "MessageResponseRetrieval" })
+			{
+				Assert.Contains(operation + "_262 Request", log);
+				Assert.Contains(operation + "_262 Response", log);
+			}
+			Assert.Contains("<OpenMailingGroupRequest_262", log);
+			Assert.Contains("OpenMailingGroupAccept", log);
+
+			new Settings().Local.DoSoapXmlLogging = false;
+			SendSegment(batch, new SegmentMailingGroup(batch, batch.Segments.FindBySegmentID(1)));
+			Assert.Equal(log, File.ReadAllText(logFile));
 		}
 
 		[Fact]
