@@ -744,12 +744,17 @@ namespace OBLEREN
             }
         }
 
-        private void WriteLogFileName(string LogFile)
-        {
-            string LogFolder = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) +
+        /// <summary>
+        /// The shared file that names the current PostalOne log (read by SoapXmlLogger).
+        /// </summary>
+        internal static readonly string LogFileNameFile = Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData) +
                                Path.DirectorySeparatorChar +
                                "ObleRen" + Path.DirectorySeparatorChar +
                                "LogFileName.txt";
+
+        private void WriteLogFileName(string LogFile)
+        {
+            string LogFolder = LogFileNameFile;
             FileStream fs = new FileStream(LogFolder, FileMode.Create, FileAccess.Write);
             StreamWriter logFileStream = new StreamWriter(fs);
             logFileStream.WriteLine(LogFile);

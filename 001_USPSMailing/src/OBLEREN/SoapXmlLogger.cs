@@ -58,8 +58,7 @@ namespace OBLEREN
 
         private void WriteLog(string Direction, SoapMessage message)
         {
-            string logNameFile = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData),
-                "ObleRen", "LogFileName.txt");
+            string logNameFile = SegmentMailingGroup.LogFileNameFile;
             if (!new Settings(null, null).Local.DoSoapXmlLogging || !File.Exists(logNameFile)) return;
 
             string xml = new StreamReader(new MemoryStream(_xmlStream.ToArray())).ReadToEnd();
