@@ -704,9 +704,10 @@ namespace OBLEREN.Data
             }
             finally
             {
-                // If the command fails before the reader is assigned, dr is still null here and
-                // Close throws a NullReferenceException, which hides the first exception.
-                dr.Close();
+                // If the command fails before the reader is assigned, dr is still null here, so
+                // Close is skipped and the first exception is kept.
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -755,7 +756,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -849,7 +851,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -963,7 +966,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -1002,7 +1006,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -1172,7 +1177,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -1206,9 +1212,10 @@ namespace OBLEREN.Data
             double totalSegmentWeightInPounds = 0;
             using (OleDbCommand command = new OleDbCommand(query, dbConnection))
             {                                
-                // The direct cast to double throws when no row falls in the tray range, because
-                // SUM then yields DBNull rather than zero.
-                totalSegmentWeightInPounds = (double) command.ExecuteScalar();
+                // SUM yields DBNull rather than zero when no row falls in the tray range, so that
+                // case counts as zero weight.
+                object result = command.ExecuteScalar();
+                totalSegmentWeightInPounds = (result == null || result == DBNull.Value) ? 0 : Convert.ToDouble(result);
             }
 
             dbConnection.Close();
@@ -1316,7 +1323,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -1419,7 +1427,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
@@ -1512,7 +1521,8 @@ namespace OBLEREN.Data
             }
             finally
             {
-                dr.Close();
+                if (dr != null)
+                    dr.Close();
                 if (dbCommand != null)
                 {
                     dbCommand.Dispose();
