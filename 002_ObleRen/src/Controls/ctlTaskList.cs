@@ -14,11 +14,23 @@ namespace ObleRen.Controls
         private const int _verticalSpacing = 2;
         private Point _startingPoint = new Point(7, 5);
         private System.Collections.Generic.List<ctlTaskItem> _tasks = new System.Collections.Generic.List<ctlTaskItem>();
+        private Task[] _pendingTasks;
         #endregion
 
         #region (De)Constructors
         public ctlTaskList() { InitializeComponent(); }
-        public ctlTaskList(Task[] Tasks) : this() { AddTasks(Tasks); }
+        public ctlTaskList(Task[] Tasks) : this() { _pendingTasks = Tasks; }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            if (_pendingTasks != null && this.Parent is frmMain)
+            {
+                Task[] pending = _pendingTasks;
+                _pendingTasks = null;
+                AddTasks(pending);
+            }
+        }
         #endregion
 
         #region Properties
@@ -67,7 +79,7 @@ namespace ObleRen.Controls
             {
                 item = new ctlTaskItem(task);
                 // Parent is cast to frmMain, so the list must already sit on a frmMain before any
-                // task is added; the constructor that takes tasks calls this before a parent is
+                // task is added; the constructor that takes tasks defers this until a parent is
                 // set.
                 item.DoRetry += new ctlTaskItem.DoRetryTask(((frmMain)this.Parent).DoRetryHandler);
                 _tasks.Add(item);
@@ -145,8 +157,8 @@ namespace ObleRen.Controls
                 // Every row is spaced by the first item's height plus 2, so items of other heights
                 // would overlap or leave gaps. With a 40 pixel item, rows start at y = 5, 47, 89.
                 int itemHeight = _tasks[0].Height + _verticalSpacing;
-                int x = _startingPoint.X;
-                int y = _startingPoint.Y;
+                int x = _startingPoint.X + AutoScrollPosition.X;
+                int y = _startingPoint.Y + AutoScrollPosition.Y;
                 foreach (ctlTaskItem item in _tasks)
                 {
                     // With more than four items the width drops from 781 to 765, leaving 16 pixels
