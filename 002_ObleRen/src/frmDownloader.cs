@@ -177,7 +177,10 @@ namespace ObleRen
                     }
                     break;
                 case DownloadState.Cancelled:
-                    StartDownload();
+                    if (!bgwDownloader.IsBusy)
+                    {
+                        StartDownload();
+                    }
                     break;
                 default:
                     throw new Exception("Unknown Downloader state \"" + _state.ToString() + "\".");
