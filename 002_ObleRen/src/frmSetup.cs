@@ -439,6 +439,26 @@ namespace ObleRen
                 }
             }
 
+            int days;
+            if (this.AdvSettingsForm.chkUseVeracoreJobNumber.Checked && !int.TryParse(this.AdvSettingsForm.txtDays.Text.Trim(), out days))
+            {
+                Log.LogWarning("Please enter a number of days to load Veracore job numbers.", "frmSetup.ValidateSettings");
+                MessageBox.Show("Please enter a number of days to load Veracore job numbers.", "Save Settings", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.AdvSettingsForm.txtDays.SelectAll();
+                this.AdvSettingsForm.txtDays.Focus();
+                return false;
+            }
+
+            int port;
+            if (!string.IsNullOrWhiteSpace(this.ProxySettingsForm.txtPort.Text) && !int.TryParse(this.ProxySettingsForm.txtPort.Text, out port))
+            {
+                Log.LogWarning("Please enter a number for the proxy port.", "frmSetup.ValidateSettings");
+                MessageBox.Show("Please enter a number for the proxy port.", "Save Settings", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                this.ProxySettingsForm.txtPort.SelectAll();
+                this.ProxySettingsForm.txtPort.Focus();
+                return false;
+            }
+
             return true;
         }
         private void btnTNSDBSyncLocation_Click(object sender, EventArgs e)

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Reflection;
@@ -89,6 +90,48 @@ namespace ObleRen.Tests
 				Assert.Equal(batch.Load().GetTreeViewDisplay(), node.Text);
 				main.tvBatches.SelectedNode = node;
 				Assert.Equal(new[] { "[SEGMENT UNSENT]|Segment 1: trays 1-2 (LTR)", "[SEGMENT UNSENT]|Segment 2: trays 3-4 (LTR)" }, main.cboSegments.Items.Cast<string>());
+			}
+		}
+
+		[Fact]
+		public void SetupSavesItsSettingsAndAsksAgainForADayCountOrPortThatIsNoNumber()
+		{
+			using (TestBatch batch = new TestBatch())
+			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+			{
+				// File > Setup with the Veracore job number option on; Save, closing any message box.
+				List<string> boxes = new List<string>();
+				frmSetup setup = null;
+				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != setup).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
+				closer.Start();
+				Func<string, string, DialogResult> save = (days, port) =>
+				{
+					boxes.Clear();
+					using (setup = new frmSetup())
+					{
+						setup.Show();
+						setup.Controls.Find("txtPostalOneUsername", true)[0].Text = "mailer";
+						setup.Controls.Find("txtPostalOnePassword", true)[0].Text = setup.Controls.Find("txtPostalOnePasswordConfirm", true)[0].Text = "secret";
+						BindingFlags field = BindingFlags.NonPublic | BindingFlags.Instance;
+						frmSettingsAdvanced advanced = (frmSettingsAdvanced)typeof(frmSetup).GetField("AdvSettingsForm", field).GetValue(setup);
+						advanced.chkUseVeracoreJobNumber.Checked = true;
+						advanced.txtDays.Text = days;
+						((frmProxySettings)typeof(frmSetup).GetField("ProxySettingsForm", field).GetValue(setup)).txtPort.Text = port;
+						((Button)setup.Controls.Find("btnSave", true)[0]).PerformClick();
+						return setup.DialogResult;
+					}
+				};
+
+				Assert.Equal(DialogResult.OK, save("7", ""));
+				Assert.Empty(boxes);
+				Assert.Equal(7, new Settings().Local.NumberDaysToLoadVeracoreJobNumber);
+
+				// A day count or proxy port that is no number is asked for again, and nothing is saved.
+				Assert.Equal(DialogResult.None, save("seven", ""));
+				Assert.Equal(new[] { "Save Settings" }, boxes);
+				Assert.Equal(DialogResult.None, save("7", "99999999999"));
+				Assert.Equal(new[] { "Save Settings" }, boxes);
+				Assert.Equal(7, new Settings().Local.NumberDaysToLoadVeracoreJobNumber);
 			}
 		}
 	}
