@@ -48,8 +48,7 @@ namespace FendaVia.Presort.Data
                         $" FROM TrayTagOutput WHERE TrayNo in" +
                         $" (SELECT DISTINCT(PalletID) FROM TrayTagOutput WHERE InPallet = True AND TrayNo >= {containerStartNbr} AND TrayNo <= {containerEndNbr})" +
                         " AND TraySize = 5 ORDER BY TrayNo ASC";
-                    IDataReader palletReader = dbCommand.ExecuteReader();
-
+                    using (IDataReader palletReader = dbCommand.ExecuteReader())
                     while (palletReader.Read())
                     {
                         pallets.Add(new PalletInfo(palletReader));
@@ -74,8 +73,7 @@ namespace FendaVia.Presort.Data
                 {
                     dbCommand.CommandText = SELECT_GetPalletsQuery +
                         $" FROM TrayTagOutput WHERE TraySize = 5 ORDER BY TrayNo ASC";
-                    IDataReader palletReader = dbCommand.ExecuteReader();
-
+                    using (IDataReader palletReader = dbCommand.ExecuteReader())
                     while (palletReader.Read())
                     {
                         pallets.Add(new PalletInfo(palletReader));
