@@ -61,8 +61,8 @@ namespace JalviNo.IntelligentMail {
                 if (!File.Exists(IMDataPath)) {
                     throw new FileNotFoundException("IMData database was not found at given path: \"" + IMDataPath + "\".");
                 }
-                // A null or empty segment list returns before the database is opened, so nothing
-                // is deleted.
+                // A null segment list deletes every segment of the mailing. An empty one returns
+                // before the database is opened, so nothing is deleted.
                 string[] segments = null;
                 if (segmentIDs != null && segmentIDs.Length>0) {
                     segments = new string[segmentIDs.Length];
@@ -71,7 +71,7 @@ namespace JalviNo.IntelligentMail {
                         // 5} gives "IN (2,5)".
                         segments[i] = segmentIDs[i].ToString();
                     }
-                } else {
+                } else if (segmentIDs != null) {
                     return;
                 }
                 using (OleDbConnection conn = DBUtilities.ConnectAccessDB(IMDataPath, "<db-password>")) {
