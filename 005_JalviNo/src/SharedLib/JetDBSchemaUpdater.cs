@@ -203,12 +203,12 @@ namespace JalviNo.SharedLib
                     index.IndexName = indexName;
                     index.IsPrimary = (rows[0]["PRIMARY_KEY"].ToString() == "True");
                     index.IsUnique = (rows[0]["UNIQUE"].ToString() == "True");
-                    // NULLS of 1 means nulls are allowed; any other value marks the index DISALLOW
-                    // NULL.
+                    // NULLS of 1 means nulls are disallowed and marks the index DISALLOW NULL; any
+                    // other value leaves no properties.
                     if ((int)rows[0]["NULLS"] == 1)
-                        index.Properties = String.Empty;
-                    else
                         index.Properties = "DISALLOW NULL";
+                    else
+                        index.Properties = String.Empty;
 
                     List<string> fieldNames = new List<string>();
 
@@ -417,13 +417,13 @@ namespace JalviNo.SharedLib
 					sqlStatement+=")";
 					if (index.IsPrimary)
 					{
-						// WITH PRIMARY and the WITH properties clause are appended separately, so
-						// a primary index that has properties gets two WITH clauses.
+						// WITH PRIMARY takes the place of the WITH properties clause, since Jet
+						// accepts only one WITH clause.
 						sqlStatement+= " WITH PRIMARY";
 					}
 
                     // If we have some properies then add them additionally
-                    if (index.Properties != null && index.Properties != String.Empty)
+                    if (!index.IsPrimary && index.Properties != null && index.Properties != String.Empty)
                     {
                         sqlStatement = sqlStatement + " WITH " + index.Properties;
                     }
@@ -560,7 +560,7 @@ namespace JalviNo.SharedLib
                     {
                         oCat.Tables.Append(oTbl);
                     }
-                    catch (System.Data.OleDb.OleDbException appendEx)
+                    catch (System.Runtime.InteropServices.COMException appendEx)
                     {
                         linkEx = appendEx;
 
