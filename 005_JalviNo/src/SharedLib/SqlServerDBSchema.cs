@@ -277,6 +277,8 @@ namespace JalviNo.SharedLib
                     // so it must already be a valid table expression.
                     adapter = new SqlDataAdapter("SELECT [" + EscapeName(CheckFieldName) +
                         "] FROM " + TableName + ";", (SqlConnection)_dbConnection);
+                    if (SqlTransaction != null)
+                        adapter.SelectCommand.Transaction = SqlTransaction;
                     // FillSchema with SchemaType.Source reads only column metadata; no data rows
                     // are loaded.
                     adapter.FillSchema(dataSet, SchemaType.Source);
