@@ -524,7 +524,7 @@ namespace JalviNo.SharedLib
                         // Add the object to the collection
                         adox_Cat.Tables.Append(adox_ExtTbl);
                     }
-                    catch (SqlException ex)
+                    catch (System.Runtime.InteropServices.COMException ex)
                     {
                         LastException = ex;
                         // Join on the current thread blocks for RetryWait milliseconds, the same
