@@ -97,15 +97,15 @@ namespace JalviNo.SharedLib
 							}
 							else
 							{
-								// Zero makes the qualifier-skipping loop and the first branch
+								// Minus one makes the qualifier-skipping loop and the first branch
 								// below act as if no qualifier was found.
-								y = 0;
+								y = -1;
 							}
 							z = srcLine.IndexOf(TextDelimiter, start);
 							// Steps over a qualified section, so a delimiter inside the qualifiers
 							// does not end the field. For "a","b,c",d, the comma inside "b,c" is
 							// passed over and z moves to the comma before d.
-							while (y > 0 && z > 0 && y < z)
+							while (y >= 0 && z > 0 && y < z)
 							{
 								start = y + 1;
 								y = srcLine.IndexOf(TextQualifier, start);
@@ -122,7 +122,7 @@ namespace JalviNo.SharedLib
 								// A field ends at the delimiter when no qualifier comes before it.
 								// Delimited fields are trimmed, but the last field (z == -1) is
 								// not.
-								if ((y > 0) && (z > 0) && (z < y) || ((y <= 0) && (z > 0)))
+								if ((y > 0) && (z >= 0) && (z < y) || ((y <= 0) && (z >= 0)))
 								{
 									txt = (srcLine.Substring(x, z - x).Trim());
 									if (z <= srcLine.Length)
@@ -186,10 +186,10 @@ namespace JalviNo.SharedLib
 							}
 							else
 							{
-								y = 0;
+								y = -1;
 							}
 							z = srcLine.IndexOf(TextDelimiter, start);
-							while (y > 0 && z > 0 && y < z)
+							while (y >= 0 && z > 0 && y < z)
 							{
 								start = y + 1;
 								y = srcLine.IndexOf(TextQualifier, start);
@@ -203,7 +203,7 @@ namespace JalviNo.SharedLib
 							}
 							else
 							{
-								if ((y > 0) && (z > 0) && (z < y) || ((y <= 0) && (z > 0)))
+								if ((y > 0) && (z >= 0) && (z < y) || ((y <= 0) && (z >= 0)))
 								{
 									txt = (srcLine.Substring(x, z - x).Trim());
 									if (z <= srcLine.Length)
@@ -321,10 +321,10 @@ namespace JalviNo.SharedLib
 							}
 							else
 							{
-								y = 0;
+								y = -1;
 							}
 							z = srcLine.IndexOf(TextDelimiter, start);
-							while (y > 0 && z > 0 && y < z)
+							while (y >= 0 && z > 0 && y < z)
 							{
 								start = y + 1;
 								y = srcLine.IndexOf(TextQualifier, start);
@@ -340,7 +340,7 @@ namespace JalviNo.SharedLib
 							}
 							else
 							{
-								if ((y > 0) && (z > 0) && (z < y) || ((y <= 0) && (z > 0)))
+								if ((y > 0) && (z >= 0) && (z < y) || ((y <= 0) && (z >= 0)))
 								{
 									txt = (srcLine.Substring(x, z - x).Trim());
 									if (z <= srcLine.Length)
