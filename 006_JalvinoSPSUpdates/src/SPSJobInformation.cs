@@ -92,7 +92,7 @@ namespace Jalvino.SPS.Updates
                 this.Priority_Count = int.TryParse(drJobData["Priority_Count"].ToString(), out iTemp) ? iTemp : 0;
                 this.SPSInsertID = long.TryParse(drJobData["SPSInsertID"].ToString(), out lTemp) ? lTemp : 0;
                 this.InsertDate = DateTime.TryParse(drJobData["InsertDate"].ToString(), out dtTemp) ? dtTemp : DateTime.Now;
-                this.ProcessedDate = drJobData["Job_Type"].ToString();
+                this.ProcessedDate = drJobData["ProcessedDate"].ToString();
                 this.Processed = Boolean.TryParse(drJobData["Processed"].ToString(), out bTemp) ? bTemp : false;
                 this.ProcessVerificationJobID = drJobData["ProcessVerificationJobID"].ToString();
                 this.Selective_Inserts = int.TryParse(drJobData["Selective_Inserts"].ToString(), out iTemp) ? iTemp : 0;
