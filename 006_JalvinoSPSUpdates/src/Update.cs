@@ -838,33 +838,36 @@ namespace Jalvino.SPS.Updates
             HttpWebResponse res = null;
             try
             {
-                // A failed response (including HTTP error statuses, which throw here) is only
-                // written to the console. The empty string returned makes the caller's DataSet
-                // check fail.
+                // A failed response (including HTTP error statuses, which throw here) is written
+                // to the console and stored in LastException. The empty string returned makes the
+                // caller's DataSet check fail.
                 res = (HttpWebResponse)req.GetResponse();
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.ToString());
+                (ex as WebException)?.Response?.Close();
+                LastException = ex;
                 return "";
             }
-            var responseStream = res.GetResponseStream();
-
-
-            // The content type must contain "XML" past its first character. "text/xml" matches at
-            // index 5.
-            if (res.ContentType.ToUpper().IndexOf("XML") > 0)
+            using (res)
+            using (var responseStream = res.GetResponseStream())
             {
-                var oDS = new DataSet();
-                oDS.ReadXml(responseStream);
-                return oDS.Copy();
-            }
-            else
-            {
-                // A non-XML reply is not read. A blank 1024-byte array comes back so the caller
-                // sees a non-DataSet result.
-                byte[] bResult = new byte[1024];
-                return bResult.Clone();
+                // The content type must contain "XML" past its first character. "text/xml" matches at
+                // index 5.
+                if (res.ContentType.ToUpper().IndexOf("XML") > 0)
+                {
+                    var oDS = new DataSet();
+                    oDS.ReadXml(responseStream);
+                    return oDS.Copy();
+                }
+                else
+                {
+                    // A non-XML reply is not read. A blank 1024-byte array comes back so the caller
+                    // sees a non-DataSet result.
+                    byte[] bResult = new byte[1024];
+                    return bResult.Clone();
+                }
             }
 
         }
