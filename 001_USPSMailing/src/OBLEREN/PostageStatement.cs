@@ -1988,8 +1988,9 @@ namespace OBLEREN
                 $" TrayNo >= {TrayRange[0]} AND TrayNo <= {TrayRange[1]} AND " +
                 " SortLevel <> 26 ", _MailingGroup.cnPSData))
             {
-                // An empty range returns DBNull from SUM, so the cast throws rather than giving 0.
-                return System.Math.Round((double)Command.ExecuteScalar(), 3);
+                // An empty range returns DBNull from SUM, which counts as 0.
+                object amount = Command.ExecuteScalar();
+                return amount == DBNull.Value ? 0 : System.Math.Round((double)amount, 3);
             }
         }
 
@@ -2023,8 +2024,10 @@ namespace OBLEREN
                 "  Postage ASC ", _MailingGroup.cnPSData))
             {
                 // Postage is read as float and widened to double, so the column must come back as
-                // Single; an empty result yields null and the cast throws.
-                postageAffixed = (float)Command.ExecuteScalar();
+                // Single; an empty result yields null, which counts as 0.
+                object postage = Command.ExecuteScalar();
+                if (postage != null)
+                    postageAffixed = (float)postage;
             }
             return postageAffixed;
         }
