@@ -25,7 +25,7 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
-		/// Dates: 004 UpdateSchema adds Mailings.MailingDate and fills it from [TimeStamp];
+		/// Dates: JalviNo.Data UpdateSchema adds Mailings.MailingDate and fills it from [TimeStamp];
 		/// UpdateMailingDate writes a date parameter and RetrieveMailing reads it back as a date.
 		/// </summary>
 		[Fact]
@@ -59,7 +59,7 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
-		/// Jet DDL through 005 JetDBSchemaUpdater, as 001 CheckTableKeys uses it: a
+		/// Jet DDL through JalviNo.SharedLib JetDBSchemaUpdater, as OBLEREN CheckTableKeys uses it: a
 		/// primary index (one to a table), a column added with a default (Null in the rows already
 		/// there), DROP INDEX ... ON, and SELECT ... INTO keeping the column types.
 		/// </summary>
@@ -104,7 +104,7 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
-		/// A batch's PSData and settings as 001 reads and writes them. With no segments, loading the
+		/// A batch's PSData and settings as OBLEREN reads and writes them. With no segments, loading the
 		/// batch resets them: TrayNo is read as Int16, and YES (reduced overflow pieces) reads back
 		/// as True. The CASS date, local-format text, passes CDATE. SaveeDocsDateAcceptedAMBatch
 		/// writes local-format text that loads as the segment's processed date. The 3607 weight sums
@@ -164,7 +164,7 @@ namespace ObleRen.Tests
 		}
 
 		/// <summary>
-		/// IMData as 001 keeps it: the 'Batchpath' row CheckTables makes is found as "BatchPath" (text
+		/// IMData as OBLEREN keeps it: the 'Batchpath' row CheckTables makes is found as "BatchPath" (text
 		/// compares without case), and old unfinished tasks go by DATEDIFF('d'), which counts day
 		/// boundaries: 11 from 23:59:59 eleven days back, 10 from midnight ten days back.
 		/// </summary>
