@@ -200,11 +200,9 @@ namespace ObleRen
         {
             try
             {
-                string checkResult;
                 using (WebClient webclient = new WebClient())
                 {
-                    checkResult = webclient.DownloadString(_versionFileURL);
-                    e.Result = checkResult;   // server response
+                    e.Result = webclient.DownloadString(_versionFileURL);   // server response
 
                     if (bgwCheckVersion.CancellationPending)
                     {
