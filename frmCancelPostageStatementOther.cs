@@ -76,7 +76,7 @@ namespace ObleRen
             }
         }
 
-		private void frmCloseMailingGroupOther_Shown(object sender, System.EventArgs e)
+		private void frmCancelPostageStatementOther_Shown(object sender, System.EventArgs e)
 		{
             this.txtJalviNoMailingID.Select();
             this.txtJalviNoMailingID.Focus();
@@ -232,7 +232,7 @@ namespace ObleRen
 			this.ShowInTaskbar = false;
 			this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
 			this.Text = "Cancel Postage Statement";
-			this.Shown += new System.EventHandler(this.frmCloseMailingGroupOther_Shown);
+			this.Shown += new System.EventHandler(this.frmCancelPostageStatementOther_Shown);
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			this.panel2.ResumeLayout(false);

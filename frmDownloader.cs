@@ -13,8 +13,8 @@ namespace ObleRen
 {
     public class frmDownloader :Form
     {
-        private string _URLToFile = UpdateURL.UpdateServerURL + "/edocs/";
-        private string _pathToLocalFile = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
+        private string _updateFolderURL = UpdateURL.UpdateServerURL + "/edocs/";
+        private string _downloadFolder = Environment.GetFolderPath(Environment.SpecialFolder.InternetCache);
         private DownloadState _state;
         private long _bytesReceived;
         private long _bytesReceivedTotal;
@@ -97,7 +97,7 @@ namespace ObleRen
                 string installerMD5 = string.Empty;
                 try
                 {
-                    installerMD5 = GetMD5(Path.Combine(_pathToLocalFile, this.InstallerFilename));
+                    installerMD5 = GetMD5(Path.Combine(_downloadFolder, this.InstallerFilename));
                 }
                 catch (IOException)
                 {
@@ -112,7 +112,7 @@ namespace ObleRen
                         try
                         {
                             System.Threading.Thread.Sleep(1000);
-                            installerMD5 = GetMD5(Path.Combine(_pathToLocalFile, this.InstallerFilename));
+                            installerMD5 = GetMD5(Path.Combine(_downloadFolder, this.InstallerFilename));
                             success = true;
                             break;
                         }
@@ -139,7 +139,7 @@ namespace ObleRen
                         MessageBoxButtons.OK,
                         MessageBoxIcon.Error
                     );
-                    File.Delete(Path.Combine(_pathToLocalFile, this.InstallerFilename));
+                    File.Delete(Path.Combine(_downloadFolder, this.InstallerFilename));
                     Close();
                     return;
                 }
@@ -172,7 +172,7 @@ namespace ObleRen
                 case DownloadState.Finished:
                     if (MessageBox.Show("Close " + frmAbout.GetProductName() + " and run the update installer?", "Update " + frmAbout.GetProductName(), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
-                        Process.Start(Path.Combine(_pathToLocalFile, this.InstallerFilename));
+                        Process.Start(Path.Combine(_downloadFolder, this.InstallerFilename));
                         Application.Exit();
                     }
                     break;
@@ -218,7 +218,7 @@ namespace ObleRen
                 Downloader downloader = new Downloader();
                 downloader.DownloadProgressChanged += new Downloader.DownloadProgressChangedEventHandler(DownloadProgressUpdatedHandler);
                 
-                downloader.RetreiveFileFromWeb(_URLToFile + this.InstallerFilename, Path.Combine(_pathToLocalFile, this.InstallerFilename));
+                downloader.RetreiveFileFromWeb(_updateFolderURL + this.InstallerFilename, Path.Combine(_downloadFolder, this.InstallerFilename));
             }
             catch (Exception ex)
             {

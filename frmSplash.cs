@@ -64,14 +64,14 @@ namespace ObleRen
             {
                 Settings s = new Settings();
 
-                string myPath = s.IMDataPath;
+                string imDataPath = s.IMDataPath;
 
                 // The program's own IMData tables must exist before any task is read or saved;
                 // CheckTables opens its own connection, so it runs before this one is opened.
                 if (!s.CheckTables())
-                    throw new Exception("Unable to create the program's tables in " + myPath + ".");
+                    throw new Exception("Unable to create the program's tables in " + imDataPath + ".");
 
-                using (OleDbConnection conn = DBUtilities.ConnectIMData_AccessDB(myPath, "<db-password>"))
+                using (OleDbConnection conn = DBUtilities.ConnectIMData_AccessDB(imDataPath, "<db-password>"))
                 {
                     DBUtilities.OpenConnection(conn);
                     DBUtilities.CheckTableKeys(conn);

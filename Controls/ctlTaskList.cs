@@ -125,7 +125,7 @@ namespace ObleRen.Controls
                 }
             }
         }
-        public bool CancelTasks()
+        public bool HasAcceptedPostageStatementCancel()
         {
             // True as soon as any task is a PostageStatementCancel with Accepted status, no matter which mailing
             // or segment it belongs to.
