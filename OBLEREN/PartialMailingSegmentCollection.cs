@@ -259,8 +259,8 @@ namespace OBLEREN
 
 				//Create the variables
 				string tableName = "PartialMailingSegments";
-				string insertSQL = string.Format(@"DELETE FROM {0}", tableName);
-				string sql = @"INSERT INTO 
+				string deleteSQL = string.Format(@"DELETE FROM {0}", tableName);
+				string insertSQL = @"INSERT INTO 
 										{0} 
 										(SegmentID, StartContainerID, EndContainerID, ReportsPrintedDate, eDocsProcessedDate, HasReducedOverflowPieces)
 										VALUES
@@ -289,7 +289,7 @@ namespace OBLEREN
 					}
 
 					//	Execute the commands
-					cmd.CommandText = insertSQL;
+					cmd.CommandText = deleteSQL;
 					// All existing segments are deleted before the count check, so an empty tray
 					// list leaves the table empty and then throws.
 					cmd.ExecuteNonQuery();
@@ -298,7 +298,7 @@ namespace OBLEREN
 					{
 						// The single default segment always gets SegmentID 1 and NULL report and
 						// processing dates.
-						cmd.CommandText = string.Format(sql, tableName, 1, startTray, endTray, "NULL", "NULL", BatchHasReducedOverflowPieces(cnBatchData) ? "YES": "NO");
+						cmd.CommandText = string.Format(insertSQL, tableName, 1, startTray, endTray, "NULL", "NULL", BatchHasReducedOverflowPieces(cnBatchData) ? "YES": "NO");
 
 						cmd.ExecuteNonQuery();
 					}

@@ -165,16 +165,15 @@ namespace OBLEREN
 
         public SegmentMailingGroup(BatchData bdBatch, SegmentData AssociatedSegment)
         {
-            var me = this;
-            me.ParentBatch = bdBatch;
-            me.PMSegment = AssociatedSegment;
-            me.PostalOneLogin = new AuthenticationInfoType();
-            me.ReturnMessages = new ReturnInformationCollection();
-            me.SubmittingSoftware = new submittingSoftwareType();
-            me.SubmittingSoftware.SoftwareName = SOFTWARE_NAME;
-            me.SubmittingSoftware.Vendor = SOFTWARE_VENDOR;
+            this.ParentBatch = bdBatch;
+            this.PMSegment = AssociatedSegment;
+            this.PostalOneLogin = new AuthenticationInfoType();
+            this.ReturnMessages = new ReturnInformationCollection();
+            this.SubmittingSoftware = new submittingSoftwareType();
+            this.SubmittingSoftware.SoftwareName = SOFTWARE_NAME;
+            this.SubmittingSoftware.Vendor = SOFTWARE_VENDOR;
             var fvi = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
-            me.SubmittingSoftware.Version = fvi.FileMajorPart + "." + fvi.FileMinorPart;
+            this.SubmittingSoftware.Version = fvi.FileMajorPart + "." + fvi.FileMinorPart;
         }
 
         /// <summary>
@@ -578,11 +577,8 @@ namespace OBLEREN
                 object getResp;
                 using (MailingService service = EDoc.CreateMailingService())
                 {
-                    Common.eDocs.Enums.RuntimeEnvironment sdELocalRuntimeEnvironment =
-                        new Settings(null, null).Local.RuntimeEnvironment;
-                    service.Url = GetServiceURL(sdELocalRuntimeEnvironment);
-                    object[] res = service.MessageResponseRetrieval_262(request);
-                    getResp = res[0];
+                    service.Url = GetServiceURL(new Settings(null, null).Local.RuntimeEnvironment);
+                    getResp = service.MessageResponseRetrieval_262(request)[0];
                 }
 
 
@@ -754,8 +750,7 @@ namespace OBLEREN
 
         private void WriteLogFileName(string LogFile)
         {
-            string LogFolder = LogFileNameFile;
-            FileStream fs = new FileStream(LogFolder, FileMode.Create, FileAccess.Write);
+            FileStream fs = new FileStream(LogFileNameFile, FileMode.Create, FileAccess.Write);
             StreamWriter logFileStream = new StreamWriter(fs);
             logFileStream.WriteLine(LogFile);
             logFileStream.Flush();
@@ -985,8 +980,8 @@ namespace OBLEREN
                     var postageStatement = new PostageStatement(this);
                     reqGroup.PostageStatementCancel = postageStatement.GetPostageStatementCancelRequest();
 
-                    var openMailingGroup = new USPSMailingGroup(this);
-                    reqGroup.CloseMailingGroup = openMailingGroup.GetCloseMailingGroupRequest();
+                    var mailingGroup = new USPSMailingGroup(this);
+                    reqGroup.CloseMailingGroup = mailingGroup.GetCloseMailingGroupRequest();
 
                     return reqGroup;
                 }

@@ -220,7 +220,7 @@ namespace OBLEREN
                     ReturnInformation retInfo = new ReturnInformation();
                     retInfo.Request = "CloseMailingGroup";
                     retInfo.ReturnCode = "";
-                    retInfo.ReturnMessage = (se.Detail.InnerText).ToString();
+                    retInfo.ReturnMessage = se.Detail.InnerText;
                     ReturnMessages.Add(retInfo);
                     return -1;
                 }
@@ -346,7 +346,7 @@ namespace OBLEREN
                     Status = MessageGroupStatus.Sent;
                     Task.TaskStatus = Enums.TaskStatus.Error;
                     Task.ErrorCode = "-";
-                    Task.ErrorDescription = "Fault Element Not Found: " + (se.Detail.InnerText).ToString();
+                    Task.ErrorDescription = "Fault Element Not Found: " + se.Detail.InnerText;
                 }
             }
             catch (WebException wex)
@@ -460,7 +460,7 @@ namespace OBLEREN
                 {
                     Task.TaskStatus = Enums.TaskStatus.ComeBackLaterError;
                     Task.ErrorCode = "-";
-                    Task.ErrorDescription = "Fault Element Not Found: " + (se.Detail.InnerText).ToString();
+                    Task.ErrorDescription = "Fault Element Not Found: " + se.Detail.InnerText;
                 }
             }
             catch (WebException wex)
@@ -493,12 +493,12 @@ namespace OBLEREN
             try
             {
                 // Eliminate all sequences which belong to the removed group
-                int[] tLvl = _MailingGroup.GetPartialMailingContainerRange();
+                int[] trayRange = _MailingGroup.GetPartialMailingContainerRange();
                 // Counts basic pieces in this group's tray range, leaving out removed sequences
                 // and the sort levels listed here. It is compared with the total count below to
                 // tell all-basic from mixed.
                 string sql = "SELECT COUNT(*) FROM AddressOutput WHERE SeqNo NOT IN (SELECT SequenceNo FROM SequenceRemoved) AND " +
-                    string.Format(" TrayNo >= {0} AND TrayNo <= {1} AND ", tLvl[0], tLvl[1]) +
+                    string.Format(" TrayNo >= {0} AND TrayNo <= {1} AND ", trayRange[0], trayRange[1]) +
                     " SortLevel NOT IN (0, 3, 4, 7, 10, 12,  20, 21, 26)";
 
                 _cmd = new OleDbCommand(sql, cnPSData);
@@ -520,7 +520,7 @@ namespace OBLEREN
                 // includes the basic pieces counted above. With 40 basic of 100 total the group is
                 // mixed; with 100 of 100 it is basic-only.
                 sql = "SELECT COUNT(*) FROM AddressOutput WHERE SeqNo NOT IN (SELECT SequenceNo FROM SequenceRemoved) AND " +
-                     string.Format(" TrayNo >= {0} AND TrayNo <= {1} AND ", tLvl[0], tLvl[1]) +
+                     string.Format(" TrayNo >= {0} AND TrayNo <= {1} AND ", trayRange[0], trayRange[1]) +
                      " SortLevel NOT IN (26)";        // 26 errors
                 _cmd.CommandText = sql;
 
@@ -538,7 +538,7 @@ namespace OBLEREN
                 // Co-trayed pieces (sort levels 6 and 15) in the same tray range; any count above
                 // zero decides the indicator on its own.
                 sql = "SELECT COUNT(*) FROM AddressOutput WHERE SeqNo NOT IN (SELECT SequenceNo FROM SequenceRemoved) AND " +
-                    string.Format(" TrayNo >= {0} AND TrayNo <= {1} AND ", tLvl[0], tLvl[1]) +
+                    string.Format(" TrayNo >= {0} AND TrayNo <= {1} AND ", trayRange[0], trayRange[1]) +
                     " SortLevel IN (6, 15)";
 
                 _cmd = new OleDbCommand(sql, cnPSData);
