@@ -177,8 +177,7 @@ namespace OBLEREN
                     string sql = "DELETE FROM eDocsTasks " +
                                  "WHERE DateCompleted IS NULL " +
                                  "AND DATEDIFF('d', DateModified, '{0}') > 10 ";
-                    DateTime time = DateTime.Now;
-                    using (OleDbCommand cmd = new OleDbCommand(string.Format(sql, time.ToString("yyyy-MM-dd HH:mm:ss")), cn))
+                    using (OleDbCommand cmd = new OleDbCommand(string.Format(sql, DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")), cn))
                     {
                         if (cmd.ExecuteNonQuery() <= 0)
                         {
@@ -228,11 +227,10 @@ namespace OBLEREN
                         FixField(cn, trans, "Segments", "SettingName", "TEXT(50)");
                         FixField(cn, trans, "Segments", "SettingValue", "TEXT(255)");
 
-                        string msg = "INSERT INTO [Configurations] (SettingGroup, SettingKey, SettingValue) " +
+                        string insertSql = "INSERT INTO [Configurations] (SettingGroup, SettingKey, SettingValue) " +
                                         "VALUES ('eDocs', '" + value + "', '";
-                        DateTime date = DateTime.Now;
-                        msg += date.ToString() + "')";
-                        using (OleDbCommand cmd = new OleDbCommand(msg, cn, trans))
+                        insertSql += DateTime.Now.ToString() + "')";
+                        using (OleDbCommand cmd = new OleDbCommand(insertSql, cn, trans))
                         {
                             cmd.ExecuteNonQuery();
                         }

@@ -23,10 +23,8 @@ namespace OBLEREN.Data
 		{
 			try
 			{
-				OleDbConnection conn;
 				// create the OleDb connection
-				conn = new OleDbConnection(ConnectString);
-				return conn;
+				return new OleDbConnection(ConnectString);
 			}
 			catch (Exception ex)
 			{
@@ -38,10 +36,8 @@ namespace OBLEREN.Data
 		{
 			try
 			{
-				OleDbConnection conn;
 				// create the OleDb connection
-				conn = new OleDbConnection("Mode=12;Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=False;Data Source=" + DBPath + ";");
-				return conn;
+				return new OleDbConnection("Mode=12;Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=False;Data Source=" + DBPath + ";");
 			}
 			catch (Exception ex)
 			{
@@ -53,10 +49,8 @@ namespace OBLEREN.Data
 		{
 			try
 			{
-				OleDbConnection conn;
 				// create the OleDb connection
-				conn = new OleDbConnection("Mode=12;Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=False;Data Source=" + DBPath + ";Jet OLEDB:Database Password=" + DBPassword + ";" );
-				return conn;
+				return new OleDbConnection("Mode=12;Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=False;Data Source=" + DBPath + ";Jet OLEDB:Database Password=" + DBPassword + ";" );
 			}
 			catch (Exception ex)
 			{
@@ -68,11 +62,9 @@ namespace OBLEREN.Data
 		{
 			try
 			{
-				OleDbConnection conn;
 				// create the OleDb connection
 				// OLE DB Services = 0 turns off connection pooling
-				conn = new OleDbConnection("Mode=12;Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=False;OLE DB Services = 0;Data Source=" + DBPath + ";Jet OLEDB:Database Password=" + DBPassword + ";" );
-				return conn;
+				return new OleDbConnection("Mode=12;Provider=Microsoft.Jet.OLEDB.4.0;Persist Security Info=False;OLE DB Services = 0;Data Source=" + DBPath + ";Jet OLEDB:Database Password=" + DBPassword + ";" );
 			}
 			catch (Exception ex)
 			{
@@ -693,10 +685,10 @@ namespace OBLEREN.Data
                     if (value != null && value.ToString() != "")
                         return (DateTime?)value;
                     else
-                        return (DateTime?)null;
+                        return null;
                 }
                 else
-                    return (DateTime?)null;
+                    return null;
             }
             catch (Exception ex)
             {
@@ -745,10 +737,10 @@ namespace OBLEREN.Data
                     if (value != null && value.ToString() != "")
                         return (DateTime?)value;
                     else
-                        return (DateTime?)null;
+                        return null;
                 }
                 else
-                    return (DateTime?)null;
+                    return null;
             }
             catch (Exception ex)
             {
@@ -905,15 +897,15 @@ namespace OBLEREN.Data
                     dbCommand.Dispose();
                     cn.Close();
 
-                    string[] synbatchPaths = settings.Get("BatchPath");
-                    for (int i = 0; i < synbatchPaths.Length; i++)
+                    string[] batchPaths = settings.Get("BatchPath");
+                    for (int i = 0; i < batchPaths.Length; i++)
                     {
                         // A match is found by substring, so the first configured path that
                         // contains the batch name wins, and a name that sits inside another name
                         // can match the wrong path. An empty name matches the first path.
-                        if (synbatchPaths[i].Contains(mailingName))
+                        if (batchPaths[i].Contains(mailingName))
                         {
-                            mailingPath = synbatchPaths[i];
+                            mailingPath = batchPaths[i];
                             break;
                         }
                     }
