@@ -595,8 +595,7 @@ namespace OBLEREN
                     }
                 }
 
-                DateTime CassCodedDate = this._MailingGroup.ParentBatch.CASSCodedDate;
-                PS.AutomationAddressMatchDate = CassCodedDate;
+                PS.AutomationAddressMatchDate = this._MailingGroup.ParentBatch.CASSCodedDate;
                 PS.AutomationAddressMatchDateSpecified = true;
 
                 PS.SinglePieceDimensionalWeight = 0.00;
@@ -875,8 +874,7 @@ namespace OBLEREN
                 return "Addend \"" + Addend.ToString() + "\" NaN";
             }
 
-            Original = (OriginalDecimal + AddendDecimal).ToString();
-            return Original;
+            return (OriginalDecimal + AddendDecimal).ToString();
         }
 
         private certificationDataType GetCertificationDataType()
@@ -885,15 +883,13 @@ namespace OBLEREN
             {
                 _MailingGroup.ParentBatch._settings.Local.RefreshFromDisk();
 
-                certificationDataType CDT = new certificationDataType()
+                return new certificationDataType()
                 {
                     ContactName = _MailingGroup.ParentBatch._settings.Local.CertificationName,
                     PhoneAreaCode = _MailingGroup.ParentBatch._settings.Local.CertificationPhoneArea,
                     PhonePrefix = _MailingGroup.ParentBatch._settings.Local.CertificationPhonePrefix,
                     PhoneLast4 = _MailingGroup.ParentBatch._settings.Local.CertificationPhoneLast4
                 };
-
-                return CDT;
             }
             catch (Exception Ex)
             {
@@ -1812,9 +1808,9 @@ namespace OBLEREN
         }
 
         private void SetRateCategoryAndFullService(
-            string RateCatWithPiece, ref PostageStatementLineItemData li)
+            string rateCode, ref PostageStatementLineItemData li)
         {
-            switch (RateCatWithPiece)
+            switch (rateCode)
             {
                 case "AV": // Automation Flat First Class Barcodes
                     li.RateCategory = rateCategoryType.E;
@@ -1827,15 +1823,14 @@ namespace OBLEREN
                     li.FullServiceParticipationIndicator = fspiType.F;
                     break;
                 case "AB": // Automation Letter/Flat 5-Digit and BMC First Class
-                    // The category is set from its numeric value, which depends on
-                    // ProcessingCategory having been set first; the caller sets it before this
-                    // call.
-                    li.RateCategory = (rateCategoryType)(li.ProcessingCategory == processingCategoryType.FL ? 21 : 19);
+                    // The category depends on ProcessingCategory having been set first; the caller
+                    // sets it before this call.
+                    li.RateCategory = li.ProcessingCategory == processingCategoryType.FL ? rateCategoryType.L3 : rateCategoryType.L1;
                     li.FullServiceParticipationIndicatorSpecified = true;
                     li.FullServiceParticipationIndicator = fspiType.F;
                     break;
                 case "MB": // Machinable Letter/Flat 3-Digit to 5-Digit and BMC First Class
-                    li.RateCategory = (rateCategoryType)(li.ProcessingCategory == processingCategoryType.FL ? 22 : 20);
+                    li.RateCategory = li.ProcessingCategory == processingCategoryType.FL ? rateCategoryType.L4 : rateCategoryType.L2;
                     li.FullServiceParticipationIndicatorSpecified = true;
                     li.FullServiceParticipationIndicator = fspiType.F;
                     break;
@@ -1897,7 +1892,7 @@ namespace OBLEREN
                     li.FullServiceParticipationIndicatorSpecified = false;
                     break;
                 default:
-                    throw new Exception("Unknown Price Category \"" + RateCatWithPiece + "\" in GetTypedLineItem.");
+                    throw new Exception("Unknown Price Category \"" + rateCode + "\" in GetTypedLineItem.");
             }
         }
 
@@ -1950,10 +1945,10 @@ namespace OBLEREN
                         "  Right(RateCat, 2) <> 'SP' AND " +
                         "  Right(RateCat, 2) <> 'EX'", _MailingGroup.cnPSData))
                     {
-                        // 0 is returned when any piece outside SP or EX exists, and 1 when every
-                        // piece is SP or EX. The count covers the whole AddressOutput table with
+                        // Commercial is returned when any piece outside SP or EX exists, and retail
+                        // when every piece is SP or EX. The count covers the whole AddressOutput table with
                         // no tray range filter.
-                        return (priceType)(((int)Command.ExecuteScalar() > 0) ? 0 : 1);
+                        return ((int)Command.ExecuteScalar() > 0) ? priceType.commercial : priceType.retail;
                     }
                 }
             }
@@ -2081,7 +2076,7 @@ namespace OBLEREN
 
                     // A Status of 0 counts as success; any other value is an error with empty
                     // error text.
-                    if ((int)Accepted.Status == 0)
+                    if (Accepted.Status == MailxmlStatusType.Item0)
                     {
                         Task.TaskStatus = Common.eDocs.Enums.TaskStatus.Accepted;
                         Task.ErrorCode = null;
@@ -2137,8 +2132,8 @@ namespace OBLEREN
                 if (PSCResponse.Item.GetType() ==
                     typeof(PostageStatementCancelResponsePostageStatementCancelAccept))
                 {
-                    if ((int)((PostageStatementCancelResponsePostageStatementCancelAccept)
-                        PSCResponse.Item).Status == 0)
+                    if (((PostageStatementCancelResponsePostageStatementCancelAccept)
+                        PSCResponse.Item).Status == MailxmlStatusType.Item0)
                     {
                         Task.TaskStatus = Common.eDocs.Enums.TaskStatus.Accepted;
                         Task.ErrorCode = null;
