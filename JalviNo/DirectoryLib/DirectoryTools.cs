@@ -40,10 +40,10 @@ namespace JalviNo.DirectoryLib
             FileInfo[] files = dir.GetFiles();
             foreach (FileInfo file in files)
             {
-                string tempPath = Path.Combine(destDirName, file.Name);
+                string destFilePath = Path.Combine(destDirName, file.Name);
                 // Overwrite is false, so a second copy into the same tree stops at the first file
                 // that is already there.
-                file.CopyTo(tempPath, false);
+                file.CopyTo(destFilePath, false);
             }
 
             // If copying subdirectories, copy them and their contents to new location. 
@@ -51,8 +51,8 @@ namespace JalviNo.DirectoryLib
             {
                 foreach (DirectoryInfo subdir in dirs)
                 {
-                    string tempPath = Path.Combine(destDirName, subdir.Name);
-                    DirectoryCopy(subdir.FullName, tempPath, copySubDirs);
+                    string destSubDirPath = Path.Combine(destDirName, subdir.Name);
+                    DirectoryCopy(subdir.FullName, destSubDirPath, copySubDirs);
                 }
             }
         }

@@ -11,7 +11,7 @@ namespace JalviNo.SharedLib
 	{
 		protected IDbConnection _dbConnection;
 
-		public abstract void LinkTable(string RemoteDBCn, string RemoteTableName, string LocalDBCn, string LocalTableName);
+		public abstract void LinkTable(string RemoteDBPath, string RemoteTableName, string LocalDBCn, string LocalTableName);
 		public abstract void AddTable(string tableName, ref DBSchema.Field[] fields, ref DBSchema.Index[] indexes, Object dbTransaction);
 		public abstract void DropTable(string tableName, Object dbTransaction);
 		public abstract void AddField(string tableName, DBSchema.Field field, Object dbTransaction);

@@ -217,21 +217,21 @@ namespace JalviNo.SharedLib
 		public override int GetFieldSize(string TableName, string CheckFieldName)
 		{
 			int FieldSize = 0;
-		    DbDataAdapter nullableAdapter = null;
+		    DbDataAdapter schemaAdapter = null;
 
 			try
 			{
-                using (var schemaTable = new System.Data.DataSet())
+                using (var schemaSet = new System.Data.DataSet())
                 {
-                    nullableAdapter =
+                    schemaAdapter =
                     new OleDbDataAdapter("SELECT " + BracketName(CheckFieldName) + " FROM " + BracketName(TableName) + ";",
                                          (OleDbConnection)_dbConnection);
                     // FillSchema uses the provider's metadata for the query and adds no data rows
                     // to the DataSet.
-                    nullableAdapter.FillSchema(schemaTable, SchemaType.Source); 
-                    if (schemaTable.Tables[0].Columns.Contains(CheckFieldName))
+                    schemaAdapter.FillSchema(schemaSet, SchemaType.Source); 
+                    if (schemaSet.Tables[0].Columns.Contains(CheckFieldName))
                     {
-                        FieldSize = schemaTable.Tables[0].Columns[CheckFieldName].MaxLength;
+                        FieldSize = schemaSet.Tables[0].Columns[CheckFieldName].MaxLength;
                         if (FieldSize < 0)
                         {
                             FieldSize = 50;
@@ -248,7 +248,7 @@ namespace JalviNo.SharedLib
 			}
             finally
             {
-                if (nullableAdapter != null) nullableAdapter.Dispose();
+                if (schemaAdapter != null) schemaAdapter.Dispose();
             }
 		}
 

@@ -196,14 +196,14 @@ namespace JalviNo.SharedLib
                     else
                         indexInfo.Properties = "DISALLOW NULL";
 
-                    List<string> l1 = new List<System.String>();
+                    List<string> fieldNames = new List<System.String>();
                     // Orders the columns by their position so composite index keys keep their
                     // original column order.
                     foreach (var item in from row in rows.AsEnumerable() orderby row["ORDINAL_POSITION"] select row["COLUMN_NAME"])
                     {
-                        l1.Add((string)item);
+                        fieldNames.Add((string)item);
                     }
-                    indexInfo.FieldNames = l1.ToArray();
+                    indexInfo.FieldNames = fieldNames.ToArray();
                     indexes.Add(indexInfo);
                 }
                 return indexes;
