@@ -25,8 +25,7 @@ namespace JalviNo.Data
 			try
 			{
 				// Create the ADO.NET Connection Object
-				OleDbConnection cn = new OleDbConnection (ConnectString);
-				return cn;  // return the newly created connection
+				return new OleDbConnection (ConnectString);
 			}
 			catch (Exception e)
 			{
@@ -418,7 +417,7 @@ namespace JalviNo.Data
 					// A State of 0 means the connection is closed. Close is only called when it is
 					// still open, which happens when an error came before the close in the try
 					// block.
-					if (connection.State != 0)
+					if (connection.State != (int)ADODB.ObjectStateEnum.adStateClosed)
 					{
 						connection.Close ();
 					}

@@ -607,7 +607,7 @@ namespace JalviNo.SharedLib
 
                 if(oConn != null)
                 {
-                    if(oConn.State != 0)
+                    if(oConn.State != (int)ADODB.ObjectStateEnum.adStateClosed)
                     {
                         oConn.Close();
                     }
@@ -708,7 +708,7 @@ namespace JalviNo.SharedLib
                 }
                 if (oConn != null)
                 {
-                    if (oConn.State != 0)
+                    if (oConn.State != (int)ADODB.ObjectStateEnum.adStateClosed)
                     {
                         oConn.Close();
                     }

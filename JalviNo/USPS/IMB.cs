@@ -305,7 +305,7 @@ namespace JalviNo.USPS
         /// </summary>
         private string GetMailerID()
         {
-            return (_state & IMBState.imbMailerID) != 0 ? _mailerID : string.Empty;
+            return (_state & IMBState.imbMailerID) != IMBState.imbEmpty ? _mailerID : string.Empty;
         }
 
         /// <summary>

@@ -27,7 +27,7 @@ namespace Jalvino.SPS.Updates
         {
             get
             {
-                List<String> listResults = new List<String>() { 
+                return new List<String>() { 
                                                                 "[Processed_Stmts]", 
                                                                 "[Processed_Pages]", 
                                                                 "[Processed_Sides]"  , 
@@ -48,8 +48,6 @@ namespace Jalvino.SPS.Updates
                                                                 "[BillingField4]",
                                                                 "[ExtraServices]"                                                     
                 };
-                return listResults;
- 
             }
         }
 
@@ -163,7 +161,7 @@ namespace Jalvino.SPS.Updates
                 this.Priority_Count = int.TryParse(fields[15], out iTemp) ? iTemp : 0;
                 this.SPSInsertID = long.TryParse(fields[16], out lTemp) ? lTemp : 0;
                 this.InsertDate = DateTime.TryParse(fields[17], out dtTemp) ? dtTemp : DateTime.Now;
-                this.ProcessedDate = fields[18].ToString();
+                this.ProcessedDate = fields[18];
                 this.Processed = Boolean.TryParse(fields[19], out bTemp) ? bTemp : false;
                 this.JobDescription = fields[20];
                 this.ProcessVerificationJobID = fields[21];
@@ -541,7 +539,7 @@ namespace Jalvino.SPS.Updates
             sb.Append(Processed.ToString());
             sb.Append(cDel);
             // This is the getter, so an empty description is written out as the default text.
-            sb.Append(JobDescription.ToString());
+            sb.Append(JobDescription);
             sb.Append(cDel);
             sb.Append(ProcessVerificationJobID.ToString());
             sb.Append(cDel);

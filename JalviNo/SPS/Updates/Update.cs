@@ -680,13 +680,11 @@ namespace Jalvino.SPS.Updates
         }
         private bool AddToProductList(string sProductDescription)
         {
-            var P = new Product(sProductDescription);
-            return AddToProductList(P);
+            return AddToProductList(new Product(sProductDescription));
         }
         private bool AddToProductList(string sProductDescription, string sProductID)
         {
-            var P = new Product(sProductDescription, sProductID);
-            return AddToProductList(P);
+            return AddToProductList(new Product(sProductDescription, sProductID));
         }
         private bool AddToProductList(Product product)
         {
@@ -865,8 +863,7 @@ namespace Jalvino.SPS.Updates
                 {
                     // A non-XML reply is not read. A blank 1024-byte array comes back so the caller
                     // sees a non-DataSet result.
-                    byte[] bResult = new byte[1024];
-                    return bResult.Clone();
+                    return new byte[1024];
                 }
             }
 
