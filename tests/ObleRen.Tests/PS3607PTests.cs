@@ -77,13 +77,11 @@ namespace ObleRen.Tests
 			List<string> boxes = new List<string>();
 			using (TestBatch tb = new TestBatch())
 			using (frmMain main = new frmMain())
-			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+			using (TestBatch.AnswerBoxes(boxes, f => f != main, f => f.Close()))
 			{
 				Settings settings = new Settings();
 				settings.Local.EnablePS3607P = true;
 				settings.Local.PrintOpt.AutoPrintAfterSubmission = true;
-				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != main).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
-				closer.Start();
 				main.Show();
 				Application.DoEvents();
 				main.tvBatches.SelectedNode = main.tvBatches.Nodes[0];

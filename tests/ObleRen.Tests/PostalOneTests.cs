@@ -91,12 +91,10 @@ namespace ObleRen.Tests
 			}
 
 			// Tools > Cancel Segment in the main window, answering Yes to its question.
+			List<string> boxes = new List<string>();
 			using (frmMain main = new frmMain())
-			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+			using (TestBatch.AnswerBoxes(boxes, f => f != main, f => f.DialogResult = DialogResult.Yes))
 			{
-				List<string> boxes = new List<string>();
-				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != main).ToList().ForEach(f => { boxes.Add(f.Text); f.DialogResult = DialogResult.Yes; });
-				closer.Start();
 				main.Show();
 				Application.DoEvents();
 				main.tvBatches.SelectedNode = main.tvBatches.Nodes[0];

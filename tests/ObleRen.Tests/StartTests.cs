@@ -96,14 +96,12 @@ namespace ObleRen.Tests
 		[Fact]
 		public void SetupSavesItsSettingsAndAsksAgainForADayCountOrPortThatIsNoNumber()
 		{
+			List<string> boxes = new List<string>();
+			frmSetup setup = null;
 			using (TestBatch batch = new TestBatch())
-			using (System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer { Interval = 100 })
+			using (TestBatch.AnswerBoxes(boxes, f => f != setup, f => f.Close()))
 			{
 				// File > Setup with the Veracore job number option on; Save, closing any message box.
-				List<string> boxes = new List<string>();
-				frmSetup setup = null;
-				closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != setup).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
-				closer.Start();
 				Func<string, string, DialogResult> save = (days, port) =>
 				{
 					boxes.Clear();

@@ -1,5 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Windows.Forms;
 using OBLEREN;
 using Xunit;
 
@@ -165,6 +168,19 @@ namespace ObleRen.Tests
 		public static DateTime MailingDate
 		{
 			get { return new DateTime(2026, 12, 15); }
+		}
+
+		/// <summary>
+		/// A started timer that, ten times a second, answers each open window isBox picks (the
+		/// program's message boxes, which are forms under Mono) with answer, noting its title in
+		/// boxes. Disposing it stops it.
+		/// </summary>
+		public static Timer AnswerBoxes(List<string> boxes, Func<Form, bool> isBox, Action<Form> answer)
+		{
+			Timer timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(isBox).ToList().ForEach(f => { boxes.Add(f.Text); answer(f); });
+			timer.Start();
+			return timer;
 		}
 
 		/// <summary>Sets one InputDefaults value of the batch's PSInputs.mdb (adds it when missing).</summary>

@@ -7,6 +7,7 @@ using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
 using ObleRen;
+using ObleRen.Tests;
 using Xunit;
 using static OBLEREN.Settings;
 
@@ -53,10 +54,8 @@ public class UpdateTests : IDisposable
     {
         var boxes = new List<string>();
         using (var owner = new Form())
-        using (var closer = new System.Windows.Forms.Timer { Interval = 100 })
+        using (TestBatch.AnswerBoxes(boxes, f => f != owner && f != form && !f.InvokeRequired, f => f.Close()))
         {
-            closer.Tick += (s, e) => Application.OpenForms.Cast<Form>().Where(f => f != owner && f != form && !f.InvokeRequired).ToList().ForEach(f => { boxes.Add(f.Text); f.Close(); });
-            closer.Start();
             owner.Show();
             form.Show(owner);
             Assert.True(Until(done));
