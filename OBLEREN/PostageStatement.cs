@@ -478,10 +478,9 @@ namespace OBLEREN
                         // Example with the default rate: 100 pieces at 3.30 gives 330.0000.
                         PS.ExtraServiceData[0].TotalAmount = System.Math.Round(_certifiedMailRate * TotalPieces, 4);
 
-                        // Return receipt only takes slot 1 when certified mail is on and bulk mail
-                        // is off; with all three services the count is 3, so this branch is
-                        // skipped and slot 1 stays null.
-                        if (ExtraServicesCount == 2 && _returnReceiptType == ReturnReceiptType.Electronic)
+                        // Return receipt takes slot 1 whenever it is on; bulk mail, if on, then
+                        // takes slot 2.
+                        if (_returnReceiptType == ReturnReceiptType.Electronic)
                         {
                             PS.ExtraServiceData[1] = new ExtraServiceData();
                             PS.ExtraServiceData[1].ServiceCode = serviceCodeType.RRE;
@@ -1635,7 +1634,8 @@ namespace OBLEREN
         {
             if ((PieceSize == processingCategoryType.LT) || (PieceSize == processingCategoryType.CD))   // Letter (or post card)?
             {
-                if (Weight > 3.0)
+                // Weight is in pounds; a heavy letter weighs over 3 ounces.
+                if (Weight * 16 > 3.0)
                 {
                     return yesNo.Yes;
                 }

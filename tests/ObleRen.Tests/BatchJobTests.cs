@@ -106,5 +106,29 @@ namespace ObleRen.Tests
 				Assert.Equal(5, statement.PostageStatementLineItemData.Sum(li => int.Parse(li.TotalPieces)));
 			}
 		}
+
+		/// <summary>
+		/// Segment 2's postage statement with certified mail, electronic return receipt and bulk
+		/// mail all on: each service has its own slot, in that order. The one letter over 3 ounces
+		/// (3.3 oz; the statement reads weights in pounds) is flagged heavy, and only it.
+		/// </summary>
+		[Fact]
+		public void ThePostageStatementListsEachExtraServiceAndFlagsHeavyLetters()
+		{
+			using (TestBatch tb = new TestBatch())
+			{
+				tb.SetInput("UseCertifiedMail", "True");
+				tb.SetInput("ReturnReceipt", "Electronic");
+				tb.SetInput("UseBulkMail", "True");
+				TestDatabases.Execute(Path.Combine(tb.Root, "Batches", TestBatch.BatchName, "PSData.mdb"), "UPDATE AddressOutput SET Weight = 3.3 WHERE SeqNo = 7");
+
+				SegmentMailingGroup group;
+				createPostageStatementType statement = QualificationReportTests.Request<PostageStatementCreateRequest_262>(QualificationReportTests.Prepare(tb, out group),
+					TaskMessageType.PostageStatementCreate).PostageStatementCreateRequest.CreatePostageStatement;
+
+				Assert.Equal(new[] { serviceCodeType.CM, serviceCodeType.RRE, serviceCodeType.CBM }, statement.ExtraServiceData.Select(service => service.ServiceCode).ToArray());
+				Assert.Equal(new[] { "1" }, statement.PostageStatementLineItemData.Where(li => li.HeavyLetter == yesNo.Yes).Select(li => li.TotalPieces));
+			}
+		}
 	}
 }
