@@ -273,10 +273,9 @@ namespace JalviNo.SharedLib
             {
                 using (DataSet dataSet = new DataSet())
                 {
-                    // The field name is bracketed and escaped, but TableName is added as written,
-                    // so it must already be a valid table expression.
+                    // The field and table names are bracketed and escaped.
                     adapter = new SqlDataAdapter("SELECT [" + EscapeName(CheckFieldName) +
-                        "] FROM " + TableName + ";", (SqlConnection)_dbConnection);
+                        "] FROM [" + EscapeName(TableName) + "];", (SqlConnection)_dbConnection);
                     if (SqlTransaction != null)
                         adapter.SelectCommand.Transaction = SqlTransaction;
                     // FillSchema with SchemaType.Source reads only column metadata; no data rows
