@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Globalization;
 using System.IO;
 using System.Collections.Generic;
 using System.Linq;
@@ -80,9 +81,9 @@ namespace JalviNo.SharedLib
                             }
                             else
                             {
-                                // Non-string defaults are written with ToString, so their text
-                                // follows the current culture's formatting.
-                                sqlStatement = sqlStatement + " DEFAULT " + tbField.DefaultValue.ToString();
+                                // Non-string defaults are written in the invariant culture, so a
+                                // decimal keeps its point whatever the current culture.
+                                sqlStatement = sqlStatement + " DEFAULT " + Convert.ToString(tbField.DefaultValue, CultureInfo.InvariantCulture);
                             }
                         }
                         sqlStatement = sqlStatement + ", ";
@@ -304,7 +305,7 @@ namespace JalviNo.SharedLib
                         }
                         else
                         {
-                            sqlStatement = sqlStatement + " DEFAULT " + field.DefaultValue.ToString();
+                            sqlStatement = sqlStatement + " DEFAULT " + Convert.ToString(field.DefaultValue, CultureInfo.InvariantCulture);
                         }
                     }
 

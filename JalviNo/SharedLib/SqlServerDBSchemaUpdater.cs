@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Data.SqlClient;
 using System.Data;
+using System.Globalization;
 
 namespace JalviNo.SharedLib
 {
@@ -71,11 +72,11 @@ namespace JalviNo.SharedLib
                         if (field.DefaultValue != null)
                         {
                             // String defaults are quoted with single quotes doubled; other
-                            // defaults are added as raw text from ToString().
+                            // defaults are added as raw text in the invariant culture.
                             if (field.Type == DbType.String)
                                 Command += " DEFAULT '" + field.DefaultValue.ToString().Replace("'", "''") + "'";
                             else
-                                Command += " DEFAULT " + field.DefaultValue.ToString();
+                                Command += " DEFAULT " + Convert.ToString(field.DefaultValue, CultureInfo.InvariantCulture);
                         }
                         Command += ", ";
                     }
@@ -279,7 +280,7 @@ namespace JalviNo.SharedLib
                         if (field.Type == DbType.String)
                             Command += " DEFAULT '" + field.DefaultValue.ToString().Replace("'", "''") + "'";
                         else
-                            Command += " DEFAULT " + field.DefaultValue.ToString();
+                            Command += " DEFAULT " + Convert.ToString(field.DefaultValue, CultureInfo.InvariantCulture);
                     }
                     cmd = new SqlCommand(Command, _sqlDbConnection);
                     if (dbTransaction != null)

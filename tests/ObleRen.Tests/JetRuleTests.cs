@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using JalviNo.IntelligentMail;
@@ -61,7 +62,8 @@ namespace ObleRen.Tests
 		/// <summary>
 		/// Jet DDL through JalviNo.SharedLib JetDBSchemaUpdater, as OBLEREN CheckTableKeys uses it: a
 		/// primary index (one to a table), a column added with a default (Null in the rows already
-		/// there), DROP INDEX ... ON, and SELECT ... INTO keeping the column types.
+		/// there; a fraction written with a point under a comma culture), DROP INDEX ... ON, and
+		/// SELECT ... INTO keeping the column types.
 		/// </summary>
 		[Fact]
 		public void SchemaUpdater_PrimaryIndex_AddedColumn_DropIndex_SelectInto()
@@ -84,6 +86,10 @@ namespace ObleRen.Tests
 				Assert.True(schema.IndexExists("eDocsIDs", "primarykey"));
 				Assert.Throws<Exception>(() => updater.AddIndex("eDocsIDs", new DBSchema.Index { IndexName = "Second", FieldNames = new[] { "IDType" }, IsPrimary = true }, null));
 				updater.AddField("eDocsIDs", new DBSchema.Field { Name = "DateAdded", Type = DbType.DateTime, DefaultValue = 0 }, null);
+				CultureInfo culture = CultureInfo.CurrentCulture;
+				CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+				try { updater.AddField("eDocsIDs", new DBSchema.Field { Name = "Rate", Type = DbType.Double, DefaultValue = 1.5 }, null); }
+				finally { CultureInfo.CurrentCulture = culture; }
 				TestDatabases.Execute(path, "INSERT INTO eDocsIDs (JalviNoMailingID, SegmentID, IDType) VALUES ('2', 1, 'MailingGroupID')");
 				updater.RemoveIndex("eDocsIDs", "PrimaryKey", null);
 				Assert.False(schema.IndexExists("eDocsIDs", "PrimaryKey"));
@@ -92,12 +98,13 @@ namespace ObleRen.Tests
 				Assert.Equal(50, schema.GetFieldSize("eDocsIDsCopy", "IDType"));
 				using (IDbCommand cmd = cn.CreateCommand())
 				{
-					cmd.CommandText = "SELECT DateAdded FROM eDocsIDsCopy ORDER BY JalviNoMailingID";
+					cmd.CommandText = "SELECT DateAdded, Rate FROM eDocsIDsCopy ORDER BY JalviNoMailingID";
 					using (IDataReader reader = cmd.ExecuteReader())
 					{
 						Assert.True(reader.Read() && reader.IsDBNull(0));
 						Assert.True(reader.Read());
 						Assert.Equal(new DateTime(1899, 12, 30), reader.GetDateTime(0));
+						Assert.Equal(1.5, reader.GetDouble(1));
 					}
 				}
 			}
