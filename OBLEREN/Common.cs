@@ -210,39 +210,41 @@ namespace OBLEREN
 
                     if (count < 1)
                     {
-                        OleDbTransaction trans = cn.BeginTransaction();
-                        RemoveIndex(cn, trans, "eDocsIDs", "PrimaryKey");
-                        FixField(cn, trans, "eDocsIDs", "JalviNoMailingID", "INT");
-                        FixField(cn, trans, "eDocsIDs", "IDType", "TEXT(50)");
-                        ReAddIndex(cn, trans, "eDocsIDs", "PrimaryKey", "JalviNoMailingID, SegmentID, IDType");
-
-                        RemoveIndex(cn, trans, "eDocsTasks", "PrimaryKey");
-                        FixField(cn, trans, "eDocsTasks", "JalviNoMailingID", "INT");
-                        FixField(cn, trans, "eDocsTasks", "MessageType", "TEXT(50)");
-                        FixField(cn, trans, "eDocsTasks", "TaskStatus", "TEXT(50)");
-                        FixField(cn, trans, "eDocsTasks", "USPSTrackingID", "TEXT(50)");
-                        FixField(cn, trans, "eDocsTasks", "ErrorCode", "TEXT(50)");
-                        ReAddIndex(cn, trans, "eDocsTasks", "PrimaryKey", "JalviNoMailingID, SegmentID, TaskID");
-                        FixField(cn, trans, "Segments", "JalviNoMailingID", "INT");
-                        FixField(cn, trans, "Segments", "SettingName", "TEXT(50)");
-                        FixField(cn, trans, "Segments", "SettingValue", "TEXT(255)");
-
-                        string insertSql = "INSERT INTO [Configurations] (SettingGroup, SettingKey, SettingValue) " +
-                                        "VALUES ('eDocs', '" + value + "', '";
-                        insertSql += DateTime.Now.ToString() + "')";
-                        using (OleDbCommand cmd = new OleDbCommand(insertSql, cn, trans))
+                        using (OleDbTransaction trans = cn.BeginTransaction())
                         {
-                            cmd.ExecuteNonQuery();
-                        }
+                            RemoveIndex(cn, trans, "eDocsIDs", "PrimaryKey");
+                            FixField(cn, trans, "eDocsIDs", "JalviNoMailingID", "INT");
+                            FixField(cn, trans, "eDocsIDs", "IDType", "TEXT(50)");
+                            ReAddIndex(cn, trans, "eDocsIDs", "PrimaryKey", "JalviNoMailingID, SegmentID, IDType");
 
-                        try
-                        {
-                            trans.Commit();
-                        }
-                        catch (Exception ex)
-                        {
-                            trans.Rollback();
-                            throw new Exception("Error updating column types. " + Environment.NewLine + ex.Message, ex);
+                            RemoveIndex(cn, trans, "eDocsTasks", "PrimaryKey");
+                            FixField(cn, trans, "eDocsTasks", "JalviNoMailingID", "INT");
+                            FixField(cn, trans, "eDocsTasks", "MessageType", "TEXT(50)");
+                            FixField(cn, trans, "eDocsTasks", "TaskStatus", "TEXT(50)");
+                            FixField(cn, trans, "eDocsTasks", "USPSTrackingID", "TEXT(50)");
+                            FixField(cn, trans, "eDocsTasks", "ErrorCode", "TEXT(50)");
+                            ReAddIndex(cn, trans, "eDocsTasks", "PrimaryKey", "JalviNoMailingID, SegmentID, TaskID");
+                            FixField(cn, trans, "Segments", "JalviNoMailingID", "INT");
+                            FixField(cn, trans, "Segments", "SettingName", "TEXT(50)");
+                            FixField(cn, trans, "Segments", "SettingValue", "TEXT(255)");
+
+                            string insertSql = "INSERT INTO [Configurations] (SettingGroup, SettingKey, SettingValue) " +
+                                            "VALUES ('eDocs', '" + value + "', '";
+                            insertSql += DateTime.Now.ToString() + "')";
+                            using (OleDbCommand cmd = new OleDbCommand(insertSql, cn, trans))
+                            {
+                                cmd.ExecuteNonQuery();
+                            }
+
+                            try
+                            {
+                                trans.Commit();
+                            }
+                            catch (Exception ex)
+                            {
+                                trans.Rollback();
+                                throw new Exception("Error updating column types. " + Environment.NewLine + ex.Message, ex);
+                            }
                         }
                     }
                     return true;

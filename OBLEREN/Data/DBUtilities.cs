@@ -900,10 +900,9 @@ namespace OBLEREN.Data
                     string[] batchPaths = settings.Get("BatchPath");
                     for (int i = 0; i < batchPaths.Length; i++)
                     {
-                        // A match is found by substring, so the first configured path that
-                        // contains the batch name wins, and a name that sits inside another name
-                        // can match the wrong path. An empty name matches the first path.
-                        if (batchPaths[i].Contains(mailingName))
+                        // The batch name is the path's last folder, as BatchData takes it.
+                        string[] dirs = batchPaths[i].TrimEnd('\\').Split('\\');
+                        if (dirs[dirs.Length - 1] == mailingName)
                         {
                             mailingPath = batchPaths[i];
                             break;

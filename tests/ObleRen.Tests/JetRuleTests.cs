@@ -172,23 +172,29 @@ namespace ObleRen.Tests
 
 		/// <summary>
 		/// IMData as OBLEREN keeps it: the 'Batchpath' row CheckTables makes is found as "BatchPath" (text
-		/// compares without case), and old unfinished tasks go by DATEDIFF('d'), which counts day
-		/// boundaries: 11 from 23:59:59 eleven days back, 10 from midnight ten days back.
+		/// compares without case), and a mailing's batch path is the one whose last folder is its
+		/// batch name, not one that only holds it. A column-type update that fails (eDocsIDs has no
+		/// PrimaryKey index to drop) is rolled back, leaving the connection free for the next
+		/// command. Old unfinished tasks go by DATEDIFF('d'), which counts day boundaries: 11 from
+		/// 23:59:59 eleven days back, 10 from midnight ten days back.
 		/// </summary>
 		[Fact]
-		public void IMData_SettingsIgnoreCase_AndOldTasksGoByDayBoundaries()
+		public void IMData_SettingsIgnoreCase_BatchPathsGoByLastFolder_FailedUpdatesRollBack_AndOldTasksGoByDayBoundaries()
 		{
 			using (TestBatch tb = new TestBatch())
 			{
-				TestDatabases.Execute(tb.IMDataPath, "UPDATE eDocs_Program_Setting SET ControlValue = 'X'; INSERT INTO eDocsTasks (JalviNoMailingID, SegmentID, TaskID, DateModified) VALUES (@p0, 1, 1, @p1), (@p0, 1, 2, @p2)",
-					TestBatch.JalviNoMailingID, DateTime.Today.AddDays(-10).AddSeconds(-1), DateTime.Today.AddDays(-10));
+				TestDatabases.Execute(tb.IMDataPath, "UPDATE eDocs_Program_Setting SET ControlValue = @p3; INSERT INTO eDocsTasks (JalviNoMailingID, SegmentID, TaskID, DateModified) VALUES (@p0, 1, 1, @p1), (@p0, 1, 2, @p2)",
+					TestBatch.JalviNoMailingID, DateTime.Today.AddDays(-10).AddSeconds(-1), DateTime.Today.AddDays(-10), @"\b\ACME-OCT-2;\b\ACME-OCT");
+				TestDatabases.Execute(tb.IMDataPath, "CREATE TABLE Configurations (SettingGroup TEXT, SettingKey TEXT, SettingValue TEXT)");
 
-				Assert.Equal(new[] { "X" }, new Settings().Get("BatchPath"));
+				Assert.Equal(new[] { @"\b\ACME-OCT-2", @"\b\ACME-OCT" }, new Settings().Get("BatchPath"));
 				using (var cn = DBUtilities.ConnectIMData_AccessDB(tb.IMDataPath, DBUtilities.DbPassword))
 				{
 					DBUtilities.OpenConnection(cn);
+					Assert.False(Maintenance.UpdateTables(cn));
 					Maintenance.ClearOldUncompletedTasks(cn);
 					Assert.Equal(new[] { 2 }, DBUtilities.RetrieveTasks(cn, TestBatch.JalviNoMailingID, 1).Select(t => t.TaskID));
+					Assert.Equal(@"\b\ACME-OCT", DBUtilities.RetrieveBatchPathFromJalviNoID(cn, TestBatch.JalviNoMailingID, new Settings()));
 				}
 			}
 		}
