@@ -257,9 +257,11 @@ namespace JalviNo.Data
 				catch (OleDbException ex)
 				{
 					TryDatabaseOpen = false;					// default to only try once.
-					// Only this one error code is retried. Any other OleDbException is wrapped and
-					// rethrown at once, and exceptions of other types pass through unwrapped.
-					if (ex.ErrorCode == LockError)				// If so, Check the error code.
+					// Only this one error code is retried, and only while the file is there: Jet
+					// gives the same code for a path that is wrong. Any other OleDbException is
+					// wrapped and rethrown at once, and exceptions of other types pass through
+					// unwrapped.
+					if (ex.ErrorCode == LockError && File.Exists(cn.DataSource))	// If so, Check the error code.
 					{
 						// With 120 retries at 1000 ms each, a file that stays locked is given
 						// about two minutes (121 attempts in all) before the timeout error is

@@ -243,8 +243,9 @@ namespace OBLEREN.Data
         public static void OpenConnection(IDbConnection cn)
         {   
             // This is the generic OLE DB failure HRESULT 0x80004005, which Jet raises when the
-            // database file is locked. Only this code is retried; any other OleDbException is
-            // wrapped and thrown at once.
+            // database file is locked, and also for a path that is wrong. Only this code is
+            // retried, and only while the file is there; any other OleDbException is wrapped and
+            // thrown at once.
             const int THREAD_IS_BEING_USED_BY_ANOTHER_PROCESS = -2147467259;
           
             int timeout = 120;
@@ -268,7 +269,7 @@ namespace OBLEREN.Data
                 {
                     retry = false;
 
-                    if (ex.ErrorCode == THREAD_IS_BEING_USED_BY_ANOTHER_PROCESS)
+                    if (ex.ErrorCode == THREAD_IS_BEING_USED_BY_ANOTHER_PROCESS && File.Exists(((OleDbConnection)cn).DataSource))
                     {
                         if (count < timeout)
                         {
@@ -333,7 +334,7 @@ namespace OBLEREN.Data
                 {
                     retry = false;
 
-                    if (ex.ErrorCode == THREAD_IS_BEING_USED_BY_ANOTHER_PROCESS)
+                    if (ex.ErrorCode == THREAD_IS_BEING_USED_BY_ANOTHER_PROCESS && File.Exists(((OleDbConnection)cn).DataSource))
                     {
                         if (count < timeout)
                         {
